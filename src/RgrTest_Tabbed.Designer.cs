@@ -1,0 +1,958 @@
+namespace BelriLia
+{
+    public partial class RgrTest_Tabbed : System.Windows.Forms.Form
+    {
+        
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tabMain = new System.Windows.Forms.TabControl();
+            this.tabIndexAddress = new System.Windows.Forms.TabPage();
+            this.lblLB_DriverVersion = new System.Windows.Forms.Label();
+            this.btnLB_DriverVersion = new System.Windows.Forms.Button();
+            this.lblLB_GetSerNo_Addr = new System.Windows.Forms.Label();
+            this.btnLB_GetSerNo_Addr = new System.Windows.Forms.Button();
+            this.lblLB_GetSerNo_Idx = new System.Windows.Forms.Label();
+            this.btnLB_GetSerNo_Idx = new System.Windows.Forms.Button();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.lblLB_IsSensorConnected_Addr = new System.Windows.Forms.Label();
+            this.udLB_IsSensorConnected_Addr = new System.Windows.Forms.NumericUpDown();
+            this.btnLB_IsSensorConnected_Addr = new System.Windows.Forms.Button();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.txtLB_IsSensorConnected_SN = new System.Windows.Forms.TextBox();
+            this.lblLB_IsSensorConnected_SN = new System.Windows.Forms.Label();
+            this.btnLB_IsSensorConnected_SN = new System.Windows.Forms.Button();
+            this.lblLB_GetModelNumber_Addr = new System.Windows.Forms.Label();
+            this.btnLB_GetModelNumber_Addr = new System.Windows.Forms.Button();
+            this.lblLB_GetModelNumber_Idx = new System.Windows.Forms.Label();
+            this.btnLB_GetModelNumber_Idx = new System.Windows.Forms.Button();
+            this.lblLB_GetModelNumber_SN = new System.Windows.Forms.Label();
+            this.btnLB_GetModelNumber_SN = new System.Windows.Forms.Button();
+            this.lblLB_SetCalDueDate = new System.Windows.Forms.Label();
+            this.lblLB_GetCalDueDate = new System.Windows.Forms.Label();
+            this.btnLB_GetCalDueDate = new System.Windows.Forms.Button();
+            this.dtLB_SetCalDueDate = new System.Windows.Forms.DateTimePicker();
+            this.btnLB_SetCalDueDate = new System.Windows.Forms.Button();
+            this.lblLB_BlinkLED_SN = new System.Windows.Forms.Label();
+            this.lblLB_BlinkLED_Addr = new System.Windows.Forms.Label();
+            this.lblLB_BlinkLED_Idx = new System.Windows.Forms.Label();
+            this.lblLB_ChangeAddress = new System.Windows.Forms.Label();
+            this.lblLB_SetAddress_SN = new System.Windows.Forms.Label();
+            this.udLB_SetAddress_SN_Addr = new System.Windows.Forms.NumericUpDown();
+            this.btnLB_SetAddress_SN = new System.Windows.Forms.Button();
+            this.lblLB_SetAddress_Idx = new System.Windows.Forms.Label();
+            this.lblVersion = new System.Windows.Forms.Label();
+            this.btnLB_GetFirmwareVersion = new System.Windows.Forms.Button();
+            this.lblLB_GetIndex_SN = new System.Windows.Forms.Label();
+            this.btnLB_GetIndex_SN = new System.Windows.Forms.Button();
+            this.lblLB_GetIndex_Addr = new System.Windows.Forms.Label();
+            this.btnLB_GetIndex_Addr = new System.Windows.Forms.Button();
+            this.btnLB_BlinkLED_SN = new System.Windows.Forms.Button();
+            this.btnLB_BlinkLED_Addr = new System.Windows.Forms.Button();
+            this.btnLB_BlinkLED_Idx = new System.Windows.Forms.Button();
+            this.lblLB_WillAddressConflict = new System.Windows.Forms.Label();
+            this.udLB_WillAddressConflict = new System.Windows.Forms.NumericUpDown();
+            this.btnLB_WillAddressConflict = new System.Windows.Forms.Button();
+            this.lblLB_AddressConflictExists = new System.Windows.Forms.Label();
+            this.btnLB_AddressConflictExists = new System.Windows.Forms.Button();
+            this.udLB_ChangeAddress_NewAddress = new System.Windows.Forms.NumericUpDown();
+            this.btnLB_ChangeAddress = new System.Windows.Forms.Button();
+            this.udLB_SetAddress_Idx_Address = new System.Windows.Forms.NumericUpDown();
+            this.btnLB_SetAddress_Idx = new System.Windows.Forms.Button();
+            this.lblLB_GetAddress_Idx = new System.Windows.Forms.Label();
+            this.btnLB_GetAddress_Idx = new System.Windows.Forms.Button();
+            this.lblLB_GetAddress_SN = new System.Windows.Forms.Label();
+            this.btnLB_GetAddress_SN = new System.Windows.Forms.Button();
+            this.tabInitCW = new System.Windows.Forms.TabPage();
+            this.label77 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.label81 = new System.Windows.Forms.Label();
+            this.lblBurstMin = new System.Windows.Forms.Label();
+            this.chkBurstTrigExt = new System.Windows.Forms.CheckBox();
+            this.lblBurstAvg = new System.Windows.Forms.Label();
+            this.udBurstTime = new System.Windows.Forms.NumericUpDown();
+            this.udBurstDelay = new System.Windows.Forms.NumericUpDown();
+            this.lblBurstPeak = new System.Windows.Forms.Label();
+            this.button49 = new System.Windows.Forms.Button();
+            this.lblLB_GetAverages = new System.Windows.Forms.Label();
+            this.lblLB_SetFrequency = new System.Windows.Forms.Label();
+            this.ckPulsePF = new System.Windows.Forms.CheckBox();
+            this.ckCWPF = new System.Windows.Forms.CheckBox();
+            this.cboLB_SetMeasurementPowerUnits = new System.Windows.Forms.ComboBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.lblLB_GetMeasurementPowerUnits = new System.Windows.Forms.Label();
+            this.btnLB_GetMeasurementPowerUnits = new System.Windows.Forms.Button();
+            this.lblLB_SetMeasurementPowerUnits = new System.Windows.Forms.Label();
+            this.btnLB_SetMeasurementPowerUnits = new System.Windows.Forms.Button();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.txtLB_GetAverages = new System.Windows.Forms.TextBox();
+            this.txtLB_SetAverages = new System.Windows.Forms.TextBox();
+            this.btnLB_GetAverages = new System.Windows.Forms.Button();
+            this.lblLB_SetAverages = new System.Windows.Forms.Label();
+            this.btnLB_SetAverages = new System.Windows.Forms.Button();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.txtLB_GetFrequency = new System.Windows.Forms.TextBox();
+            this.txtLB_SetFrequency = new System.Windows.Forms.TextBox();
+            this.lblLB_GetFrequency = new System.Windows.Forms.Label();
+            this.btnLB_GetFrequency = new System.Windows.Forms.Button();
+            this.btnLB_SetFrequency = new System.Windows.Forms.Button();
+            this.cbLB_MeasurePulse = new System.Windows.Forms.CheckBox();
+            this.lblLB_MeasurePulse = new System.Windows.Forms.Label();
+            this.btnLB_MeasurePulse = new System.Windows.Forms.Button();
+            this.cbLB_MeasureCW = new System.Windows.Forms.CheckBox();
+            this.lblLB_MeasureCW = new System.Windows.Forms.Label();
+            this.btnLB_MeasureCW = new System.Windows.Forms.Button();
+            this.lblLB_InitializeSensor_SN = new System.Windows.Forms.Label();
+            this.lblLB_InitializeSensor_Addr = new System.Windows.Forms.Label();
+            this.lblLB_InitializeSensor_Idx = new System.Windows.Forms.Label();
+            this.btnLB_InitializeSensor_SN = new System.Windows.Forms.Button();
+            this.btnLB_InitializeSensor_Addr = new System.Windows.Forms.Button();
+            this.btnLB_InitializeSensor_Idx = new System.Windows.Forms.Button();
+            this.tabMeasSettings_1 = new System.Windows.Forms.TabPage();
+            this.lblLB_SetResponse = new System.Windows.Forms.Label();
+            this.lblLB_SetPulseReference = new System.Windows.Forms.Label();
+            this.cboLB_SetResponseEnabled = new System.Windows.Forms.ComboBox();
+            this.lblLB_SetResponseEnabled = new System.Windows.Forms.Label();
+            this.lblLB_GetResponseEnabled = new System.Windows.Forms.Label();
+            this.btnLB_GetResponseEnabled = new System.Windows.Forms.Button();
+            this.btnLB_SetResponseEnabled = new System.Windows.Forms.Button();
+            this.btnLB_SetResponse = new System.Windows.Forms.Button();
+            this.btnLB_SetPulseReference = new System.Windows.Forms.Button();
+            this.btnLB_GetCWReference = new System.Windows.Forms.Button();
+            this.lblLB_GetCWReference = new System.Windows.Forms.Label();
+            this.btnLB_SetCWReference = new System.Windows.Forms.Button();
+            this.lblLB_SetCWReference = new System.Windows.Forms.Label();
+            this.udLB_SetCWReference = new System.Windows.Forms.NumericUpDown();
+            this.btnLB_GetOffset = new System.Windows.Forms.Button();
+            this.lblLB_GetOffset = new System.Windows.Forms.Label();
+            this.btnLB_SetOffset = new System.Windows.Forms.Button();
+            this.lblLB_SetOffset = new System.Windows.Forms.Label();
+            this.udLB_SetOffset = new System.Windows.Forms.NumericUpDown();
+            this.cboLB_SetOffsetEnabled = new System.Windows.Forms.ComboBox();
+            this.lblLB_SetOffsetEnabled = new System.Windows.Forms.Label();
+            this.lblLB_GetOffsetEnabled = new System.Windows.Forms.Label();
+            this.btnLB_GetOffsetEnabled = new System.Windows.Forms.Button();
+            this.btnLB_SetOffsetEnabled = new System.Windows.Forms.Button();
+            this.btnGetDutyCyclePerCent = new System.Windows.Forms.Button();
+            this.lblGetDutyCyclePerCent = new System.Windows.Forms.Label();
+            this.cboSetDutyCycleEnabled = new System.Windows.Forms.ComboBox();
+            this.lblSetDutyCycleEnabled = new System.Windows.Forms.Label();
+            this.lblGetDutyCycleEnabled = new System.Windows.Forms.Label();
+            this.btnGetDutyCycleEnabled = new System.Windows.Forms.Button();
+            this.btnSetDutyCycleEnabled = new System.Windows.Forms.Button();
+            this.btnSetDutyCyclePerCent = new System.Windows.Forms.Button();
+            this.lblSetDutyCyclePerCent = new System.Windows.Forms.Label();
+            this.udSetDutyCyclePerCent = new System.Windows.Forms.NumericUpDown();
+            this.btnLB_GetPulseCriteria = new System.Windows.Forms.Button();
+            this.lblLB_GetPulseCriteria = new System.Windows.Forms.Label();
+            this.btnLB_SetPulseCriteria = new System.Windows.Forms.Button();
+            this.lblLB_SetPulseCriteria = new System.Windows.Forms.Label();
+            this.udLB_SetPulseCriteria = new System.Windows.Forms.NumericUpDown();
+            this.cboSetAutoPulseEnabled = new System.Windows.Forms.ComboBox();
+            this.lblSetAutoPulseEnabled = new System.Windows.Forms.Label();
+            this.lblGetAutoPulseEnabled = new System.Windows.Forms.Label();
+            this.btnGetAutoPulseEnabled = new System.Windows.Forms.Button();
+            this.btnSetAutoPulseEnabled = new System.Windows.Forms.Button();
+            this.cboLB_SetAntiAliasing = new System.Windows.Forms.ComboBox();
+            this.lblLB_SetAntiAliasing = new System.Windows.Forms.Label();
+            this.lblLB_GetAntiAliasing = new System.Windows.Forms.Label();
+            this.btnLB_GetAntiAliasing = new System.Windows.Forms.Button();
+            this.btnLB_SetAntiAliasing = new System.Windows.Forms.Button();
+            this.tabLimits = new System.Windows.Forms.TabPage();
+            this.lblGetDoubleSidedLimit_Rslt = new System.Windows.Forms.Label();
+            this.cboLB_SetDoubleSidedLimit_Rule = new System.Windows.Forms.ComboBox();
+            this.cboSetSingleSidedLimit_Rule = new System.Windows.Forms.ComboBox();
+            this.lblLB_GetLimitEnabled_State = new System.Windows.Forms.Label();
+            this.cboLB_SetLimitEnabled_State = new System.Windows.Forms.ComboBox();
+            this.lblLB_GetLimitEnabled_Rslt = new System.Windows.Forms.Label();
+            this.lblLB_SetLimitEnabled_Rslt = new System.Windows.Forms.Label();
+            this.btnLB_GetLimitEnabled = new System.Windows.Forms.Button();
+            this.btnLB_SetLimitEnabled = new System.Windows.Forms.Button();
+            this.lblLB_SetDoubleSidedLimit = new System.Windows.Forms.Label();
+            this.lblGetDoubleSidedLimit = new System.Windows.Forms.Label();
+            this.btnSetDoubleSidedLimit = new System.Windows.Forms.Button();
+            this.btnGetDoubleSidedLimit = new System.Windows.Forms.Button();
+            this.btnSetSingleSidedLimit = new System.Windows.Forms.Button();
+            this.lblSetSingleSidedLimit = new System.Windows.Forms.Label();
+            this.udSetSingleSidedLimit = new System.Windows.Forms.NumericUpDown();
+            this.udLB_SetDoubleSidedLimit_Lower = new System.Windows.Forms.NumericUpDown();
+            this.udLB_SetDoubleSidedLimit_Upper = new System.Windows.Forms.NumericUpDown();
+            this.btnLB_GetSingleSidedLimit = new System.Windows.Forms.Button();
+            this.lblGetSingleSidedLimit = new System.Windows.Forms.Label();
+            this.tabTriggering = new System.Windows.Forms.TabPage();
+            this.btnGetTTLTriggerInTimeOut = new System.Windows.Forms.Button();
+            this.lblGetTTLTriggerInTimeOut = new System.Windows.Forms.Label();
+            this.btnSetTTLTriggerInTimeOut = new System.Windows.Forms.Button();
+            this.lblSetTTLTriggerInTimeOut = new System.Windows.Forms.Label();
+            this.udSetTTLTriggerInTimeOut = new System.Windows.Forms.NumericUpDown();
+            this.cboSetTTLTriggerOutInverted = new System.Windows.Forms.ComboBox();
+            this.lblSetTTLTriggerOutInverted = new System.Windows.Forms.Label();
+            this.lblGetTTLTriggerOutInverted = new System.Windows.Forms.Label();
+            this.btnGetTTLTriggerOutInverted = new System.Windows.Forms.Button();
+            this.btnSetTTLTriggerOutInverted = new System.Windows.Forms.Button();
+            this.cboSetTTLTriggerOutEnabled = new System.Windows.Forms.ComboBox();
+            this.lblSetTTLTriggerOutEnabled = new System.Windows.Forms.Label();
+            this.lblGetTTLTriggerOutEnabled = new System.Windows.Forms.Label();
+            this.btnGetTTLTriggerOutEnabled = new System.Windows.Forms.Button();
+            this.btnSetTTLTriggerOutEnabled = new System.Windows.Forms.Button();
+            this.cboSetTTLTriggerInInverted = new System.Windows.Forms.ComboBox();
+            this.lblSetTTLTriggerInInverted = new System.Windows.Forms.Label();
+            this.lblGetTTLTriggerInInverted = new System.Windows.Forms.Label();
+            this.btnGetTTLTriggerInInverted = new System.Windows.Forms.Button();
+            this.btnSetTTLTriggerInInverted = new System.Windows.Forms.Button();
+            this.cboSetTTLTriggerInEnabled = new System.Windows.Forms.ComboBox();
+            this.lblSetTTLTriggerInEnabled = new System.Windows.Forms.Label();
+            this.lblGetTTLTriggerInEnabled = new System.Windows.Forms.Label();
+            this.btnGetTTLTriggerInEnabled = new System.Windows.Forms.Button();
+            this.btnSetTTLTriggerInEnabled = new System.Windows.Forms.Button();
+            this.tabRecorderOut = new System.Windows.Forms.TabPage();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.cboSetRecorderOutEnabled = new System.Windows.Forms.ComboBox();
+            this.lblSetRecorderOutEnabled = new System.Windows.Forms.Label();
+            this.lblGetRecorderOutEnabled = new System.Windows.Forms.Label();
+            this.btnGetRecorderOutEnabled = new System.Windows.Forms.Button();
+            this.btnSetRecorderOutEnabled = new System.Windows.Forms.Button();
+            this.udSetRecorderOutSetup_One = new System.Windows.Forms.NumericUpDown();
+            this.btnGetRecorderOutSetup = new System.Windows.Forms.Button();
+            this.lblGetRecorderOutSetup = new System.Windows.Forms.Label();
+            this.btnSetRecorderOutSetup = new System.Windows.Forms.Button();
+            this.lblSetRecorderOutSetup = new System.Windows.Forms.Label();
+            this.udSetRecorderOutSetup_Zero = new System.Windows.Forms.NumericUpDown();
+            this.tabPPSetup = new System.Windows.Forms.TabPage();
+            this.lblPP_GetTimeOut = new System.Windows.Forms.Label();
+            this.btnPP_GetTimeOut = new System.Windows.Forms.Button();
+            this.udPP_SetTimeOut = new System.Windows.Forms.NumericUpDown();
+            this.btnPP_SetTimeOut = new System.Windows.Forms.Button();
+            this.lblPP_SetTimeOut = new System.Windows.Forms.Label();
+            this.cboPP_SetTriggerOut = new System.Windows.Forms.ComboBox();
+            this.btnPP_GetTriggerOut = new System.Windows.Forms.Button();
+            this.lblPP_GetTriggerOut = new System.Windows.Forms.Label();
+            this.btnPP_SetTriggerOut = new System.Windows.Forms.Button();
+            this.lblPP_SetTriggerOut = new System.Windows.Forms.Label();
+            this.cboPP_SetTriggerEdge = new System.Windows.Forms.ComboBox();
+            this.btnPP_GetTriggerEdge = new System.Windows.Forms.Button();
+            this.lblPP_GetTriggerEdge = new System.Windows.Forms.Label();
+            this.btnPP_SetTriggerEdge = new System.Windows.Forms.Button();
+            this.lblPP_SetTriggerEdge = new System.Windows.Forms.Label();
+            this.cboSetSweepDelayMode = new System.Windows.Forms.ComboBox();
+            this.btnGetSweepDelayMode = new System.Windows.Forms.Button();
+            this.lblGetSweepDelayMode = new System.Windows.Forms.Label();
+            this.btnSetSweepDelayMode = new System.Windows.Forms.Button();
+            this.lblSetSweepDelayMode = new System.Windows.Forms.Label();
+            this.lblPP_GetTraceAvgs = new System.Windows.Forms.Label();
+            this.lblPP_GetSweepDelay = new System.Windows.Forms.Label();
+            this.lblPP_GetPoles = new System.Windows.Forms.Label();
+            this.lblPP_GetFilter = new System.Windows.Forms.Label();
+            this.btnPP_GetSweepDelay = new System.Windows.Forms.Button();
+            this.btnPP_GetPoles = new System.Windows.Forms.Button();
+            this.btnPP_GetFilter = new System.Windows.Forms.Button();
+            this.btnPP_GetTraceAvgs = new System.Windows.Forms.Button();
+            this.udPP_SetTraceAvgs_Avgs = new System.Windows.Forms.NumericUpDown();
+            this.btnPP_SetTraceAvgs = new System.Windows.Forms.Button();
+            this.lblPP_SetTraceAvgs = new System.Windows.Forms.Label();
+            this.udPP_SetSweepDelay_Delay = new System.Windows.Forms.NumericUpDown();
+            this.btnPP_SetSweepDelay = new System.Windows.Forms.Button();
+            this.lblPP_SetSweepDelay = new System.Windows.Forms.Label();
+            this.btnPP_SetPoles = new System.Windows.Forms.Button();
+            this.cboPP_SetPoles = new System.Windows.Forms.ComboBox();
+            this.lblPP_SetPoles = new System.Windows.Forms.Label();
+            this.btnPP_SetFilter = new System.Windows.Forms.Button();
+            this.cboPP_SetFilter = new System.Windows.Forms.ComboBox();
+            this.lblPP_SetFilter = new System.Windows.Forms.Label();
+            this.cboPP_SetAvgMode = new System.Windows.Forms.ComboBox();
+            this.lblPP_GetAvgMode = new System.Windows.Forms.Label();
+            this.lblPP_SetAvgMode = new System.Windows.Forms.Label();
+            this.btnPP_GetAvgMode = new System.Windows.Forms.Button();
+            this.btnPP_SetAvgMode = new System.Windows.Forms.Button();
+            this.lblPP_GetTriggerLevel = new System.Windows.Forms.Label();
+            this.btnPP_GetTriggerLevel = new System.Windows.Forms.Button();
+            this.udPP_SetTriggerLevel_Level = new System.Windows.Forms.NumericUpDown();
+            this.btnPP_SetTriggerLevel = new System.Windows.Forms.Button();
+            this.lblPP_SetTriggerLevel = new System.Windows.Forms.Label();
+            this.bntPP_GetTriggerSoure = new System.Windows.Forms.Button();
+            this.lblPP_GetTriggerSoure = new System.Windows.Forms.Label();
+            this.btnPP_SetTriggerSoure = new System.Windows.Forms.Button();
+            this.cboPP_SetTriggerSoure = new System.Windows.Forms.ComboBox();
+            this.lblPP_SetTriggerSoure = new System.Windows.Forms.Label();
+            this.btnPP_GetTraceLength = new System.Windows.Forms.Button();
+            this.lblPP_GetTraceLength = new System.Windows.Forms.Label();
+            this.btnGetSweepTime = new System.Windows.Forms.Button();
+            this.lblGetSweepTime = new System.Windows.Forms.Label();
+            this.btnPP_SetSweepTime = new System.Windows.Forms.Button();
+            this.cboSetSweepTime = new System.Windows.Forms.ComboBox();
+            this.lblSetSweepTime = new System.Windows.Forms.Label();
+            this.lblPPInitializeSensor_Addr = new System.Windows.Forms.Label();
+            this.btnPPInitializeSensor_Addr = new System.Windows.Forms.Button();
+            this.tabGetTrace = new System.Windows.Forms.TabPage();
+            this.lblPP_GetTraceDC = new System.Windows.Forms.Label();
+            this.lblPP_GetTracePkPwr = new System.Windows.Forms.Label();
+            this.lblPP_GetTraceCrestFactor = new System.Windows.Forms.Label();
+            this.lblPP_GetTracePulsePower = new System.Windows.Forms.Label();
+            this.lblPP_GetTraceAvgPower = new System.Windows.Forms.Label();
+            this.btnPP_GetTraceDC = new System.Windows.Forms.Button();
+            this.btnPP_GetTracePkPwr = new System.Windows.Forms.Button();
+            this.btnPP_GetTraceCrestFactor = new System.Windows.Forms.Button();
+            this.btnPP_GetTracePulsePower = new System.Windows.Forms.Button();
+            this.btnPP_GetTraceAvgPower = new System.Windows.Forms.Button();
+            this.btnDraw = new System.Windows.Forms.Button();
+            this.pbTrace = new System.Windows.Forms.PictureBox();
+            this.btnCopy = new System.Windows.Forms.Button();
+            this.btnPP_GetTraceLength_Tr = new System.Windows.Forms.Button();
+            this.lblPP_GetTraceLength_Tr = new System.Windows.Forms.Label();
+            this.btnPP_GetAnalysisTraceLength = new System.Windows.Forms.Button();
+            this.lblPP_GetAnalysisTraceLength = new System.Windows.Forms.Label();
+            this.lblPP_CurrTrace2AnalysisTrace = new System.Windows.Forms.Label();
+            this.btnPP_CurrTrace2AnalysisTrace = new System.Windows.Forms.Button();
+            this.btnPP_GetTrace = new System.Windows.Forms.Button();
+            this.lblPP_GetTrace = new System.Windows.Forms.Label();
+            this.lstPP_GetTrace = new System.Windows.Forms.ListBox();
+            this.tabPPMarkers = new System.Windows.Forms.TabPage();
+            this.lblGetDeltaMarkerTime = new System.Windows.Forms.Label();
+            this.btnGetDeltaMarkerTime = new System.Windows.Forms.Button();
+            this.lblGetMarkerTime = new System.Windows.Forms.Label();
+            this.button2 = new System.Windows.Forms.Button();
+            this.lblGetMarkerPosition = new System.Windows.Forms.Label();
+            this.btnGetMarkerPosition = new System.Windows.Forms.Button();
+            this.udPulseEdgesTime = new System.Windows.Forms.NumericUpDown();
+            this.lblPulseEdgesTime = new System.Windows.Forms.Label();
+            this.btnPP_GetPulseEdgesTime = new System.Windows.Forms.Button();
+            this.udPulseEdgesPos = new System.Windows.Forms.NumericUpDown();
+            this.lblPulseEdgesPos = new System.Windows.Forms.Label();
+            this.btnPP_GetPulseEdgesPosition = new System.Windows.Forms.Button();
+            this.lblPP_MarkerPosIsValid = new System.Windows.Forms.Label();
+            this.btnPP_MarkerPosIsValid = new System.Windows.Forms.Button();
+            this.lblGetMarkerAmp = new System.Windows.Forms.Label();
+            this.btnGetMarkerAmp = new System.Windows.Forms.Button();
+            this.lblGetMarkerDeltaAmp = new System.Windows.Forms.Label();
+            this.btnGetMarkerDeltaAmp = new System.Windows.Forms.Button();
+            this.udSetGetDeltaMarkerTime = new System.Windows.Forms.NumericUpDown();
+            this.lblSetGetDeltaMarkerTime = new System.Windows.Forms.Label();
+            this.btnSetGetDeltaMarkerTime = new System.Windows.Forms.Button();
+            this.udSetGetMarkerTime = new System.Windows.Forms.NumericUpDown();
+            this.lblSetGetMarkerTime = new System.Windows.Forms.Label();
+            this.btnSetGetMarkerTime = new System.Windows.Forms.Button();
+            this.udSetGetMarkerPosition = new System.Windows.Forms.NumericUpDown();
+            this.lblSetGetMarkerPosition = new System.Windows.Forms.Label();
+            this.btnSetGetMarkerPosition = new System.Windows.Forms.Button();
+            this.lblPP_MarkerNextPk = new System.Windows.Forms.Label();
+            this.btnPP_MarkerNextPk = new System.Windows.Forms.Button();
+            this.lblPP_MarkerToLowestPk = new System.Windows.Forms.Label();
+            this.btnPP_MarkerToLowestPk = new System.Windows.Forms.Button();
+            this.lblPP_MarkerPrevPk = new System.Windows.Forms.Label();
+            this.btnPP_MarkerPrevPk = new System.Windows.Forms.Button();
+            this.lblPP_MarkerToLastPk = new System.Windows.Forms.Label();
+            this.btnPP_MarkerToLastPk = new System.Windows.Forms.Button();
+            this.lblPP_MarkerToFirstPk = new System.Windows.Forms.Label();
+            this.btnPP_MarkerToFirstPk = new System.Windows.Forms.Button();
+            this.lblPP_MarkerPkHigher = new System.Windows.Forms.Label();
+            this.btnPP_MarkerPkHigher = new System.Windows.Forms.Button();
+            this.lblPP_MarkerPkLower = new System.Windows.Forms.Label();
+            this.btnPP_MarkerPkLower = new System.Windows.Forms.Button();
+            this.lblPP_SetMarkerMode = new System.Windows.Forms.Label();
+            this.lblPP_MarkerToPk = new System.Windows.Forms.Label();
+            this.btnPP_MarkerToPk = new System.Windows.Forms.Button();
+            this.label36 = new System.Windows.Forms.Label();
+            this.lblPP_GetMarkerMode = new System.Windows.Forms.Label();
+            this.btnPP_GetMarkerMode = new System.Windows.Forms.Button();
+            this.cboPP_SetMarkerMode = new System.Windows.Forms.ComboBox();
+            this.udMkrIdx = new System.Windows.Forms.NumericUpDown();
+            this.btnPP_SetMarkerMode = new System.Windows.Forms.Button();
+            this.lblPP_GetPeaks_Val_Count = new System.Windows.Forms.Label();
+            this.lblPP_GetPeaks_Idx_Count = new System.Windows.Forms.Label();
+            this.lstPP_GetPeaks_Idx = new System.Windows.Forms.ListBox();
+            this.btnPP_GetPeaks_Idx = new System.Windows.Forms.Button();
+            this.lstPP_GetPeaks_Val = new System.Windows.Forms.ListBox();
+            this.btnPP_GetPeaksFromTr_Val = new System.Windows.Forms.Button();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.udPP_GetPeaks_Idx_MeasThresh_Mkrs = new System.Windows.Forms.NumericUpDown();
+            this.udPP_GetPeaks_Idx_PkCrit_Mkrs = new System.Windows.Forms.NumericUpDown();
+            this.lblPP_CurrTrace2AnalysisTrace_Mrks = new System.Windows.Forms.Label();
+            this.btnPP_CurrTrace2AnalysisTrace_Mrks = new System.Windows.Forms.Button();
+            this.tabPPGates = new System.Windows.Forms.TabPage();
+            this.lblPP_GetGatePulsePower = new System.Windows.Forms.Label();
+            this.btnPP_GetGatePulsePower = new System.Windows.Forms.Button();
+            this.lblPP_GetGateOverShoot = new System.Windows.Forms.Label();
+            this.btnPP_GetGateOverShoot = new System.Windows.Forms.Button();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.udPP_GetPeaks_Idx_MeasThresh_Gates = new System.Windows.Forms.NumericUpDown();
+            this.udPP_GetPeaks_Idx_PkCrit_Gates = new System.Windows.Forms.NumericUpDown();
+            this.lblPP_GetGateDroop = new System.Windows.Forms.Label();
+            this.btnPP_GetGateDroop = new System.Windows.Forms.Button();
+            this.lblPP_GetGateDutyCycle = new System.Windows.Forms.Label();
+            this.btnPP_GetGateDutyCycle = new System.Windows.Forms.Button();
+            this.lblPP_GetGatePRF = new System.Windows.Forms.Label();
+            this.btnPP_GetGatePRF = new System.Windows.Forms.Button();
+            this.lblPP_GetGatePRT = new System.Windows.Forms.Label();
+            this.btnPP_GetGatePRT = new System.Windows.Forms.Button();
+            this.lblPP_GetGatePulseWidth = new System.Windows.Forms.Label();
+            this.btnPP_GetGatePulseWidth = new System.Windows.Forms.Button();
+            this.lblPP_GetGateFallTime = new System.Windows.Forms.Label();
+            this.btnPP_GetGateFallTime = new System.Windows.Forms.Button();
+            this.lblPP_GetGateRiseTime = new System.Windows.Forms.Label();
+            this.btnPP_GetGateRiseTime = new System.Windows.Forms.Button();
+            this.lblPP_GetGateCrestFactor = new System.Windows.Forms.Label();
+            this.btnPP_GetGateCrestFactor = new System.Windows.Forms.Button();
+            this.lblPP_GetGateAveragePower = new System.Windows.Forms.Label();
+            this.btnPP_GetGateAveragePower = new System.Windows.Forms.Button();
+            this.lblPP_GetGatePeakPower = new System.Windows.Forms.Label();
+            this.btnPP_GetGatePeakPower = new System.Windows.Forms.Button();
+            this.label17 = new System.Windows.Forms.Label();
+            this.udGateIdx = new System.Windows.Forms.NumericUpDown();
+            this.lblPP_CurrTrace2AnalysisTrace_Gates = new System.Windows.Forms.Label();
+            this.btnPP_CurrTrace2AnalysisTrace_Gates = new System.Windows.Forms.Button();
+            this.udStartEndTime_End = new System.Windows.Forms.NumericUpDown();
+            this.udStartEndTime_Start = new System.Windows.Forms.NumericUpDown();
+            this.lblStartEndTime = new System.Windows.Forms.Label();
+            this.btnStartEndTime = new System.Windows.Forms.Button();
+            this.udStartEndPos_End = new System.Windows.Forms.NumericUpDown();
+            this.udStartEndPos_Start = new System.Windows.Forms.NumericUpDown();
+            this.lblStartEndPos = new System.Windows.Forms.Label();
+            this.btnStartEndPos = new System.Windows.Forms.Button();
+            this.lblStartTime = new System.Windows.Forms.Label();
+            this.btnStartTime = new System.Windows.Forms.Button();
+            this.lblStartPos = new System.Windows.Forms.Label();
+            this.btnStartPos = new System.Windows.Forms.Button();
+            this.lblEndTime = new System.Windows.Forms.Label();
+            this.btnEndTime = new System.Windows.Forms.Button();
+            this.lblEndPos = new System.Windows.Forms.Label();
+            this.btnEndPos = new System.Windows.Forms.Button();
+            this.udGateEndTime = new System.Windows.Forms.NumericUpDown();
+            this.lblGateEndTime = new System.Windows.Forms.Label();
+            this.btnGateEndTime = new System.Windows.Forms.Button();
+            this.udGateStartTime = new System.Windows.Forms.NumericUpDown();
+            this.lblGateStartTime = new System.Windows.Forms.Label();
+            this.btnGateStartTime = new System.Windows.Forms.Button();
+            this.lblGatePositionIsValid = new System.Windows.Forms.Label();
+            this.btnGatePositionIsValid = new System.Windows.Forms.Button();
+            this.udGateEndPosition_Pos = new System.Windows.Forms.NumericUpDown();
+            this.lblGateEndPosition = new System.Windows.Forms.Label();
+            this.btnGateEndPosition = new System.Windows.Forms.Button();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.udGateStartPosition_Pos = new System.Windows.Forms.NumericUpDown();
+            this.lblGateStartPosition = new System.Windows.Forms.Label();
+            this.btnGateStartPosition = new System.Windows.Forms.Button();
+            this.lblPP_SetGateMode = new System.Windows.Forms.Label();
+            this.cboPP_SetGateMode_Mode = new System.Windows.Forms.ComboBox();
+            this.btnPP_SetGateMode = new System.Windows.Forms.Button();
+            this.tabDiag = new System.Windows.Forms.TabPage();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.lblDiagSweepFail = new System.Windows.Forms.Label();
+            this.rbDiagCont = new System.Windows.Forms.RadioButton();
+            this.rbDiagSgl = new System.Windows.Forms.RadioButton();
+            this.cmdDiagSweep = new System.Windows.Forms.Button();
+            this.udDiagSweepInterval = new System.Windows.Forms.NumericUpDown();
+            this.lblDiagSweepPass = new System.Windows.Forms.Label();
+            this.button48 = new System.Windows.Forms.Button();
+            this.button47 = new System.Windows.Forms.Button();
+            this.listBox1 = new System.Windows.Forms.ListBox();
+            this.button1 = new System.Windows.Forms.Button();
+            this.label76 = new System.Windows.Forms.Label();
+            this.chkLog2File = new System.Windows.Forms.CheckBox();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.txtFileName = new System.Windows.Forms.TextBox();
+            this.btnNewDefault = new System.Windows.Forms.Button();
+            this.label74 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.btnBrowse = new System.Windows.Forms.Button();
+            this.txtPath = new System.Windows.Forms.TextBox();
+            this.rbCreateOverwrite = new System.Windows.Forms.RadioButton();
+            this.rbAppend = new System.Windows.Forms.RadioButton();
+            this.label9 = new System.Windows.Forms.Label();
+            this.udAverages = new System.Windows.Forms.NumericUpDown();
+            this.chkLogToList = new System.Windows.Forms.CheckBox();
+            this.chkContinuousDiag = new System.Windows.Forms.CheckBox();
+            this.btnClrDiagList = new System.Windows.Forms.Button();
+            this.lstDiagRslt = new System.Windows.Forms.ListBox();
+            this.btnLB_DiagCW = new System.Windows.Forms.Button();
+            this.btnCloseAll = new System.Windows.Forms.Button();
+            this.lstLB_SensorList = new System.Windows.Forms.ListBox();
+            this.btnLB_SensorList = new System.Windows.Forms.Button();
+            this.lblLB_SensorCount = new System.Windows.Forms.Label();
+            this.btnLB_SensorCount = new System.Windows.Forms.Button();
+            this.label1 = new System.Windows.Forms.Label();
+            this.chkAutoFill = new System.Windows.Forms.CheckBox();
+            this.grpCurrentDevice = new System.Windows.Forms.GroupBox();
+            this.btnClear = new System.Windows.Forms.Button();
+            this.label21 = new System.Windows.Forms.Label();
+            this.lstOptions = new System.Windows.Forms.ListBox();
+            this.lblCurrMN = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.udAddress = new System.Windows.Forms.NumericUpDown();
+            this.label19 = new System.Windows.Forms.Label();
+            this.udIndex = new System.Windows.Forms.NumericUpDown();
+            this.label18 = new System.Windows.Forms.Label();
+            this.txtSerNo = new System.Windows.Forms.TextBox();
+            this.tmrLB_MeasureCW = new System.Windows.Forms.Timer(this.components);
+            this.tmrLB_MeasurePulse = new System.Windows.Forms.Timer(this.components);
+            this.tt = new System.Windows.Forms.ToolTip(this.components);
+            this.label23 = new System.Windows.Forms.Label();
+            this.button3 = new System.Windows.Forms.Button();
+            this.label24 = new System.Windows.Forms.Label();
+            this.button4 = new System.Windows.Forms.Button();
+            this.label25 = new System.Windows.Forms.Label();
+            this.button5 = new System.Windows.Forms.Button();
+            this.label26 = new System.Windows.Forms.Label();
+            this.button6 = new System.Windows.Forms.Button();
+            this.label27 = new System.Windows.Forms.Label();
+            this.button7 = new System.Windows.Forms.Button();
+            this.label28 = new System.Windows.Forms.Label();
+            this.button8 = new System.Windows.Forms.Button();
+            this.label29 = new System.Windows.Forms.Label();
+            this.button9 = new System.Windows.Forms.Button();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.button10 = new System.Windows.Forms.Button();
+            this.label34 = new System.Windows.Forms.Label();
+            this.numericUpDown3 = new System.Windows.Forms.NumericUpDown();
+            this.label35 = new System.Windows.Forms.Label();
+            this.button11 = new System.Windows.Forms.Button();
+            this.button12 = new System.Windows.Forms.Button();
+            this.label37 = new System.Windows.Forms.Label();
+            this.button13 = new System.Windows.Forms.Button();
+            this.label38 = new System.Windows.Forms.Label();
+            this.button14 = new System.Windows.Forms.Button();
+            this.label39 = new System.Windows.Forms.Label();
+            this.button15 = new System.Windows.Forms.Button();
+            this.label40 = new System.Windows.Forms.Label();
+            this.button16 = new System.Windows.Forms.Button();
+            this.label41 = new System.Windows.Forms.Label();
+            this.button17 = new System.Windows.Forms.Button();
+            this.label42 = new System.Windows.Forms.Label();
+            this.button18 = new System.Windows.Forms.Button();
+            this.label43 = new System.Windows.Forms.Label();
+            this.button19 = new System.Windows.Forms.Button();
+            this.label44 = new System.Windows.Forms.Label();
+            this.button20 = new System.Windows.Forms.Button();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.button21 = new System.Windows.Forms.Button();
+            this.label47 = new System.Windows.Forms.Label();
+            this.numericUpDown4 = new System.Windows.Forms.NumericUpDown();
+            this.label48 = new System.Windows.Forms.Label();
+            this.button22 = new System.Windows.Forms.Button();
+            this.button23 = new System.Windows.Forms.Button();
+            this.label49 = new System.Windows.Forms.Label();
+            this.button24 = new System.Windows.Forms.Button();
+            this.label50 = new System.Windows.Forms.Label();
+            this.button25 = new System.Windows.Forms.Button();
+            this.label51 = new System.Windows.Forms.Label();
+            this.button26 = new System.Windows.Forms.Button();
+            this.label52 = new System.Windows.Forms.Label();
+            this.button27 = new System.Windows.Forms.Button();
+            this.label53 = new System.Windows.Forms.Label();
+            this.button28 = new System.Windows.Forms.Button();
+            this.label54 = new System.Windows.Forms.Label();
+            this.button29 = new System.Windows.Forms.Button();
+            this.label55 = new System.Windows.Forms.Label();
+            this.button30 = new System.Windows.Forms.Button();
+            this.label56 = new System.Windows.Forms.Label();
+            this.button31 = new System.Windows.Forms.Button();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.button32 = new System.Windows.Forms.Button();
+            this.label59 = new System.Windows.Forms.Label();
+            this.numericUpDown5 = new System.Windows.Forms.NumericUpDown();
+            this.label60 = new System.Windows.Forms.Label();
+            this.button33 = new System.Windows.Forms.Button();
+            this.button34 = new System.Windows.Forms.Button();
+            this.label61 = new System.Windows.Forms.Label();
+            this.button35 = new System.Windows.Forms.Button();
+            this.label62 = new System.Windows.Forms.Label();
+            this.button36 = new System.Windows.Forms.Button();
+            this.label63 = new System.Windows.Forms.Label();
+            this.button37 = new System.Windows.Forms.Button();
+            this.label64 = new System.Windows.Forms.Label();
+            this.button38 = new System.Windows.Forms.Button();
+            this.label65 = new System.Windows.Forms.Label();
+            this.button39 = new System.Windows.Forms.Button();
+            this.label66 = new System.Windows.Forms.Label();
+            this.button40 = new System.Windows.Forms.Button();
+            this.label67 = new System.Windows.Forms.Label();
+            this.button41 = new System.Windows.Forms.Button();
+            this.label68 = new System.Windows.Forms.Label();
+            this.button42 = new System.Windows.Forms.Button();
+            this.label69 = new System.Windows.Forms.Label();
+            this.button43 = new System.Windows.Forms.Button();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.numericUpDown6 = new System.Windows.Forms.NumericUpDown();
+            this.label72 = new System.Windows.Forms.Label();
+            this.button44 = new System.Windows.Forms.Button();
+            this.button45 = new System.Windows.Forms.Button();
+            this.label73 = new System.Windows.Forms.Label();
+            this.button46 = new System.Windows.Forms.Button();
+            this.tmrDiagCW = new System.Windows.Forms.Timer(this.components);
+            this.brwsPath = new System.Windows.Forms.FolderBrowserDialog();
+            this.tmrContSweep = new System.Windows.Forms.Timer(this.components);
+            this.button50 = new System.Windows.Forms.Button();
+            this.chkAddCode = new System.Windows.Forms.CheckBox();
+            this.tabMain.SuspendLayout();
+            this.tabIndexAddress.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udLB_IsSensorConnected_Addr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udLB_SetAddress_SN_Addr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udLB_WillAddressConflict)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udLB_ChangeAddress_NewAddress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udLB_SetAddress_Idx_Address)).BeginInit();
+            this.tabInitCW.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udBurstTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udBurstDelay)).BeginInit();
+            this.tabMeasSettings_1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udLB_SetCWReference)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udLB_SetOffset)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udSetDutyCyclePerCent)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udLB_SetPulseCriteria)).BeginInit();
+            this.tabLimits.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udSetSingleSidedLimit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udLB_SetDoubleSidedLimit_Lower)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udLB_SetDoubleSidedLimit_Upper)).BeginInit();
+            this.tabTriggering.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udSetTTLTriggerInTimeOut)).BeginInit();
+            this.tabRecorderOut.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udSetRecorderOutSetup_One)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udSetRecorderOutSetup_Zero)).BeginInit();
+            this.tabPPSetup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udPP_SetTimeOut)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udPP_SetTraceAvgs_Avgs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udPP_SetSweepDelay_Delay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udPP_SetTriggerLevel_Level)).BeginInit();
+            this.tabGetTrace.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbTrace)).BeginInit();
+            this.tabPPMarkers.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udPulseEdgesTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udPulseEdgesPos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udSetGetDeltaMarkerTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udSetGetMarkerTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udSetGetMarkerPosition)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udMkrIdx)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udPP_GetPeaks_Idx_MeasThresh_Mkrs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udPP_GetPeaks_Idx_PkCrit_Mkrs)).BeginInit();
+            this.tabPPGates.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udPP_GetPeaks_Idx_MeasThresh_Gates)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udPP_GetPeaks_Idx_PkCrit_Gates)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udGateIdx)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udStartEndTime_End)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udStartEndTime_Start)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udStartEndPos_End)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udStartEndPos_Start)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udGateEndTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udGateStartTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udGateEndPosition_Pos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udGateStartPosition_Pos)).BeginInit();
+            this.tabDiag.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udDiagSweepInterval)).BeginInit();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udAverages)).BeginInit();
+            this.grpCurrentDevice.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.udAddress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udIndex)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown6)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tabMain
+            // 
+            this.tabMain.Controls.Add(this.tabIndexAddress);
+            this.tabMain.Controls.Add(this.tabInitCW);
+            this.tabMain.Controls.Add(this.tabMeasSettings_1);
+            this.tabMain.Controls.Add(this.tabLimits);
+            this.tabMain.Controls.Add(this.tabTriggering);
+            this.tabMain.Controls.Add(this.tabRecorderOut);
+            this.tabMain.Controls.Add(this.tabPPSetup);
+            this.tabMain.Controls.Add(this.tabGetTrace);
+            this.tabMain.Controls.Add(this.tabPPMarkers);
+            this.tabMain.Controls.Add(this.tabPPGates);
+            this.tabMain.Controls.Add(this.tabDiag);
+            this.tabMain.Location = new System.Drawing.Point(16, 194);
+            this.tabMain.Name = "tabMain";
+            this.tabMain.SelectedIndex = 0;
+            this.tabMain.Size = new System.Drawing.Size(943, 470);
+            this.tabMain.TabIndex = 0;
+            // 
+            // tabIndexAddress
+            // 
+            this.tabIndexAddress.Controls.Add(this.lblLB_DriverVersion);
+            this.tabIndexAddress.Controls.Add(this.btnLB_DriverVersion);
+            this.tabIndexAddress.Controls.Add(this.lblLB_GetSerNo_Addr);
+            this.tabIndexAddress.Controls.Add(this.btnLB_GetSerNo_Addr);
+            this.tabIndexAddress.Controls.Add(this.lblLB_GetSerNo_Idx);
+            this.tabIndexAddress.Controls.Add(this.btnLB_GetSerNo_Idx);
+            this.tabIndexAddress.Controls.Add(this.label14);
+            this.tabIndexAddress.Controls.Add(this.label10);
+            this.tabIndexAddress.Controls.Add(this.lblLB_IsSensorConnected_Addr);
+            this.tabIndexAddress.Controls.Add(this.udLB_IsSensorConnected_Addr);
+            this.tabIndexAddress.Controls.Add(this.btnLB_IsSensorConnected_Addr);
+            this.tabIndexAddress.Controls.Add(this.label11);
+            this.tabIndexAddress.Controls.Add(this.label12);
+            this.tabIndexAddress.Controls.Add(this.txtLB_IsSensorConnected_SN);
+            this.tabIndexAddress.Controls.Add(this.lblLB_IsSensorConnected_SN);
+            this.tabIndexAddress.Controls.Add(this.btnLB_IsSensorConnected_SN);
+            this.tabIndexAddress.Controls.Add(this.lblLB_GetModelNumber_Addr);
+            this.tabIndexAddress.Controls.Add(this.btnLB_GetModelNumber_Addr);
+            this.tabIndexAddress.Controls.Add(this.lblLB_GetModelNumber_Idx);
+            this.tabIndexAddress.Controls.Add(this.btnLB_GetModelNumber_Idx);
+            this.tabIndexAddress.Controls.Add(this.lblLB_GetModelNumber_SN);
+            this.tabIndexAddress.Controls.Add(this.btnLB_GetModelNumber_SN);
+            this.tabIndexAddress.Controls.Add(this.lblLB_SetCalDueDate);
+            this.tabIndexAddress.Controls.Add(this.lblLB_GetCalDueDate);
+            this.tabIndexAddress.Controls.Add(this.btnLB_GetCalDueDate);
+            this.tabIndexAddress.Controls.Add(this.dtLB_SetCalDueDate);
+            this.tabIndexAddress.Controls.Add(this.btnLB_SetCalDueDate);
+            this.tabIndexAddress.Controls.Add(this.lblLB_BlinkLED_SN);
+            this.tabIndexAddress.Controls.Add(this.lblLB_BlinkLED_Addr);
+            this.tabIndexAddress.Controls.Add(this.lblLB_BlinkLED_Idx);
+            this.tabIndexAddress.Controls.Add(this.lblLB_ChangeAddress);
+            this.tabIndexAddress.Controls.Add(this.lblLB_SetAddress_SN);
+            this.tabIndexAddress.Controls.Add(this.udLB_SetAddress_SN_Addr);
+            this.tabIndexAddress.Controls.Add(this.btnLB_SetAddress_SN);
+            this.tabIndexAddress.Controls.Add(this.lblLB_SetAddress_Idx);
+            this.tabIndexAddress.Controls.Add(this.lblVersion);
+            this.tabIndexAddress.Controls.Add(this.btnLB_GetFirmwareVersion);
+            this.tabIndexAddress.Controls.Add(this.lblLB_GetIndex_SN);
+            this.tabIndexAddress.Controls.Add(this.btnLB_GetIndex_SN);
+            this.tabIndexAddress.Controls.Add(this.lblLB_GetIndex_Addr);
+            this.tabIndexAddress.Controls.Add(this.btnLB_GetIndex_Addr);
+            this.tabIndexAddress.Controls.Add(this.btnLB_BlinkLED_SN);
+            this.tabIndexAddress.Controls.Add(this.btnLB_BlinkLED_Addr);
+            this.tabIndexAddress.Controls.Add(this.btnLB_BlinkLED_Idx);
+            this.tabIndexAddress.Controls.Add(this.lblLB_WillAddressConflict);
+            this.tabIndexAddress.Controls.Add(this.udLB_WillAddressConflict);
+            this.tabIndexAddress.Controls.Add(this.btnLB_WillAddressConflict);
+            this.tabIndexAddress.Controls.Add(this.lblLB_AddressConflictExists);
+            this.tabIndexAddress.Controls.Add(this.btnLB_AddressConflictExists);
+            this.tabIndexAddress.Controls.Add(this.udLB_ChangeAddress_NewAddress);
+            this.tabIndexAddress.Controls.Add(this.btnLB_ChangeAddress);
+            this.tabIndexAddress.Controls.Add(this.udLB_SetAddress_Idx_Address);
+            this.tabIndexAddress.Controls.Add(this.btnLB_SetAddress_Idx);
+            this.tabIndexAddress.Controls.Add(this.lblLB_GetAddress_Idx);
+            this.tabIndexAddress.Controls.Add(this.btnLB_GetAddress_Idx);
+            this.tabIndexAddress.Controls.Add(this.lblLB_GetAddress_SN);
+            this.tabIndexAddress.Controls.Add(this.btnLB_GetAddress_SN);
+            this.tabIndexAddress.Location = new System.Drawing.Point(4, 22);
+            this.tabIndexAddress.Name = "tabIndexAddress";
+            this.tabIndexAddress.Padding = new System.Windows.Forms.Padding(3);
+            this.tabIndexAddress.Size = new System.Drawing.Size(935, 444);
+            this.tabIndexAddress.TabIndex = 0;
+            this.tabIndexAddress.Text = "Index && Address Functions";
+            this.tabIndexAddress.UseVisualStyleBackColor = true;
+            // 
+            // lblLB_DriverVersion
+            // 
+            this.lblLB_DriverVersion.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lblLB_DriverVersion.Location = new System.Drawing.Point(153, 365);
+            this.lblLB_DriverVersion.Name = "lblLB_DriverVersion";
+            this.lblLB_DriverVersion.Size = new System.Drawing.Size(92, 20);
+            this.lblLB_DriverVersion.TabIndex = 149;
+            this.lblLB_DriverVersion.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // btnLB_DriverVersion
+            // 
+            this.btnLB_DriverVersion.Location = new System.Drawing.Point(6, 364);
+            this.btnLB_DriverVersion.Name = "btnLB_DriverVersion";
+            this.btnLB_DriverVersion.Size = new System.Drawing.Size(141, 23);
+            this.btnLB_DriverVersion.TabIndex = 148;
+            this.btnLB_DriverVersion.Text = "LB_DriverVersion";
+            this.btnLB_DriverVersion.UseVisualStyleBackColor = true;
+            this.btnLB_DriverVersion.Click += new System.EventHandler(this.btnLB_DriverVersion_Click);
+            // 
+            // lblLB_GetSerNo_Addr
+            // 
+            this.lblLB_GetSerNo_Addr.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lblLB_GetSerNo_Addr.Location = new System.Drawing.Point(153, 307);
+            this.lblLB_GetSerNo_Addr.Name = "lblLB_GetSerNo_Addr";
+            this.lblLB_GetSerNo_Addr.Size = new System.Drawing.Size(92, 20);
+            this.lblLB_GetSerNo_Addr.TabIndex = 147;
+            this.lblLB_GetSerNo_Addr.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // btnLB_GetSerNo_Addr
+            // 
+            this.btnLB_GetSerNo_Addr.Location = new System.Drawing.Point(6, 306);
+            this.btnLB_GetSerNo_Addr.Name = "btnLB_GetSerNo_Addr";
+            this.btnLB_GetSerNo_Addr.Size = new System.Drawing.Size(141, 23);
+            this.btnLB_GetSerNo_Addr.TabIndex = 145;
+            this.btnLB_GetSerNo_Addr.Text = "LB_GetSerNo_Addr( )";
+            this.btnLB_GetSerNo_Addr.UseVisualStyleBackColor = true;
+            this.btnLB_GetSerNo_Addr.Click += new System.EventHandler(this.btnLB_GetSerNo_Addr_Click);
+            // 
+            // lblLB_GetSerNo_Idx
+            // 
+            this.lblLB_GetSerNo_Idx.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lblLB_GetSerNo_Idx.Location = new System.Drawing.Point(153, 278);
+            this.lblLB_GetSerNo_Idx.Name = "lblLB_GetSerNo_Idx";
+            this.lblLB_GetSerNo_Idx.Size = new System.Drawing.Size(92, 20);
+            this.lblLB_GetSerNo_Idx.TabIndex = 142;
+            this.lblLB_GetSerNo_Idx.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // btnLB_GetSerNo_Idx
+            // 
+            this.btnLB_GetSerNo_Idx.Location = new System.Drawing.Point(6, 277);
+            this.btnLB_GetSerNo_Idx.Name = "btnLB_GetSerNo_Idx";
+            this.btnLB_GetSerNo_Idx.Size = new System.Drawing.Size(141, 23);
+            this.btnLB_GetSerNo_Idx.TabIndex = 140;
+            this.btnLB_GetSerNo_Idx.Text = "LB_GetSerNo_Idx( )";
+            this.btnLB_GetSerNo_Idx.UseVisualStyleBackColor = true;
+            this.btnLB_GetSerNo_Idx.Click += new System.EventHandler(this.btnLB_GetSerNo_Idx_Click);
+            // 
+            // label14
+            // 
+            this.label14.AutoSize = true;
+            this.label14.Location = new System.Drawing.Point(616, 320);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(62, 13);
+            this.label14.TabIndex = 139;
+            this.label14.Text = "Yes/No/Err";
+            // 
+            // label10
+            // 
+            this.label10.AutoSize = true;
+            this.label10.Location = new System.Drawing.Point(531, 320);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(45, 13);
+            this.label10.TabIndex = 138;
+            this.label10.Text = "Address";
+            // 
+            // lblLB_IsSensorConnected_Addr
+            // 
+            this.lblLB_IsSensorConnected_Addr.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lblLB_IsSensorConnected_Addr.Location = new System.Drawing.Point(603, 334);
+            this.lblLB_IsSensorConnected_Addr.Name = "lblLB_IsSensorConnected_Addr";
+            this.lblLB_IsSensorConnected_Addr.Size = new System.Drawing.Size(92, 20);
+            this.lblLB_IsSensorConnected_Addr.TabIndex = 137;
+            this.lblLB_IsSensorConnected_Addr.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // udLB_IsSensorConnected_Addr
+            // 
+            this.udLB_IsSensorConnected_Addr.Location = new System.Drawing.Point(505, 334);
+            this.udLB_IsSensorConnected_Addr.Maximum = new decimal(new int[] {
+            256,
+            0,
+            0,
+            0});
+            this.udLB_IsSensorConnected_Addr.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            -2147483648});
+            this.udLB_IsSensorConnected_Addr.Name = "udLB_IsSensorConnected_Addr";
+            this.udLB_IsSensorConnected_Addr.Size = new System.Drawing.Size(92, 20);
+            this.udLB_IsSensorConnected_Addr.TabIndex = 136;
+            this.udLB_IsSensorConnected_Addr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.udLB_IsSensorConnected_Addr.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            // 
+            // btnLB_IsSensorConnected_Addr
+            // 
+            this.btnLB_IsSensorConnected_Addr.Location = new System.Drawing.Point(358, 333);
+            this.btnLB_IsSensorConnected_Addr.Name = "btnLB_IsSensorConnected_Addr";
+            this.btnLB_IsSensorConnected_Addr.Size = new System.Drawing.Size(141, 23);
+            this.btnLB_IsSensorConnected_Addr.TabIndex = 135;
+            this.btnLB_IsSensorConnected_Addr.Text = "IsSensorConnected_Addr( )";
+            this.btnLB_IsSensorConnected_Addr.UseVisualStyleBackColor = true;
+            this.btnLB_IsSensorConnected_Addr.Click += new System.EventHandler(this.btnLB_IsSensorConnected_Addr_Click);
+            // 
+            // label11
+            // 
+            this.label11.AutoSize = true;
+            this.label11.Location = new System.Drawing.Point(614, 276);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(62, 13);
+            this.label11.TabIndex = 134;
+            this.label11.Text = "Yes/No/Err";
+            // 
+            // label12
+            // 
+            this.label12.AutoSize = true;
+            this.label12.Location = new System.Drawing.Point(531, 276);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(43, 13);
+            this.label12.TabIndex = 133;
+            this.label12.Text = "Ser No.";
+            // 
+            // txtLB_IsSensorConnected_SN
+            // 
+            this.txtLB_IsSensorConnected_SN.Location = new System.Drawing.Point(505, 292);
+            this.txtLB_IsSensorConnected_SN.Name = "txtLB_IsSensorConnected_SN";
+            this.txtLB_IsSensorConnected_SN.Size = new System.Drawing.Size(92, 20);
+            this.txtLB_IsSensorConnected_SN.TabIndex = 132;
+            this.txtLB_IsSensorConnected_SN.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // lblLB_IsSensorConnected_SN
+            // 
+            this.lblLB_IsSensorConnected_SN.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lblLB_IsSensorConnected_SN.Location = new System.Drawing.Point(603, 292);
+            this.lblLB_IsSensorConnected_SN.Name = "lblLB_IsSensorConnected_SN";
+            this.lblLB_IsSensorConnected_SN.Size = new System.Drawing.Size(92, 20);
+            this.lblLB_IsSensorConnected_SN.TabIndex = 131;
+            this.lblLB_IsSensorConnected_SN.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // btnLB_IsSensorConnected_SN
+            // 
+            this.btnLB_IsSensorConnected_SN.AutoSize = true;
+            this.btnLB_IsSensorConnected_SN.Location = new System.Drawing.Point(358, 291);
+            this.btnLB_IsSensorConnected_SN.Name = "btnLB_IsSensorConnected_SN";
+            this.btnLB_IsSensorConnected_SN.Size = new System.Drawing.Size(141, 23);
+            this.btnLB_IsSensorConnected_SN.TabIndex = 130;
+            this.btnLB_IsSensorConnected_SN.Text = "IsSensorConnected_SN( )";
+            this.btnLB_IsSensorConnected_SN.UseVisualStyleBackColor = true;
+            this.btnLB_IsSensorConnected_SN.Click += new System.EventHandler(this.btnLB_IsSensorConnected_SN_Click);
+            // 
+            // lblLB_GetModelNumber_Addr
+            // 
+            this.lblLB_GetModelNumber_Addr.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lblLB_GetModelNumber_Addr.Location = new System.Drawing.Point(505, 250);
+            this.lblLB_GetModelNumber_Addr.Name = "lblLB_GetModelNumber_Addr";
+            this.lblLB_GetModelNumber_Addr.Size = new System.Drawing.Size(190, 20);
+            this.lblLB_GetModelNumber_Addr.TabIndex = 127;
+            this.lblLB_GetModelNumber_Addr.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // btnLB_GetModelNumber_Addr
+            // 
+            this.btnLB_GetModelNumber_Addr.Location = new System.Drawing.Point(358, 249);
+            this.btnLB_GetModelNumber_Addr.Name = "btnLB_GetModelNumber_Addr";
+            this.btnLB_GetModelNumber_Addr.Size = new System.Drawing.Size(141, 23);
+            this.btnLB_GetModelNumber_Addr.TabIndex = 125;
+            this.btnLB_GetModelNumber_Addr.Text = "GetModelNumber_Addr( )";
+            this.btnLB_GetModelNumber_Addr.UseVisualStyleBackColor = true;
+            this.btnLB_GetModelNumber_Addr.Click += new System.EventHandler(this.btnLB_GetModelNumber_Addr_Click);
+            // 
+            // lblLB_GetModelNumber_Idx
+            // 
+            this.lblLB_GetModelNumber_Idx.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lblLB_GetModelNumber_Idx.Location = new System.Drawing.Point(505, 220);
+            this.lblLB_GetModelNumber_Idx.Name = "lblLB_GetModelNumber_Idx";
+            this.lblLB_GetModelNumber_Idx.Size = new System.Drawing.Size(190, 20);
+            this.lblLB_GetModelNumber_Idx.TabIndex = 122;
+            this.lblLB_GetModelNumber_Idx.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+            InitializeComponentPart7();
+        }
+
+        #endregion
+    }
+}
