@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using IVI.Visa.Interop;						// Add reference: IVI VISA 5.1 Interop.IviVisaType1
-using ScpiPmSensorDeviceNS;					// Add reference: PM_Sensor
 
 namespace BelriLia
 {

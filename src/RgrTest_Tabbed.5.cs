@@ -746,7 +746,7 @@ namespace BelriLia
                 "                                                        pls, pk, cw, dc * 100.0);" + Constants.vbCrLf +
                 "                break;" + Constants.vbCrLf +
                 "            case LB_API2_Declarations.PWR_UNITS.W:" + Constants.vbCrLf +
-                "                lblLB_MeasurePulse.Text = string.Format(\"Pulse={0:E} W,  Peak={1:E} W, CW={2:E} WBm, DC={3:F}%,\"," + Constants.vbCrLf +
+                "                lblLB_MeasurePulse.Text = string.Format(\"Pulse={0:E} W,  Peak={1:E} W, CW={2:E} W, DC={3:F}%,\"," + Constants.vbCrLf +
                 "                                                        pls, pk, cw, dc * 100.0);" + Constants.vbCrLf +
                 "                break;" + Constants.vbCrLf +
                 "        }" + Constants.vbCrLf +
@@ -809,7 +809,7 @@ namespace BelriLia
                                                                 pls, pk, cw, dc * 100.0);
                         break;
                     case LB_API2_Declarations.PWR_UNITS.W:
-                        lblLB_MeasurePulse.Text = String.Format("Pulse={0:E} W,  Peak={1:E} W, CW={2:E} WBm, DC={3:F}%,",
+                        lblLB_MeasurePulse.Text = String.Format("Pulse={0:E} W,  Peak={1:E} W, CW={2:E} W, DC={3:F}%,",
                                                                 pls, pk, cw, dc * 100.0);
                         break;
                 }

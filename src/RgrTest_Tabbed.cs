@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using LB_API2_Declarations;
 
 namespace BelriLia {
     public partial class RgrTest_Tabbed : Form {
@@ -719,7 +718,7 @@ namespace BelriLia {
         /// Holds the sensor descriptors as last retrieved. It stays null until first assigned, so
         /// any reader must check for null before indexing.
         /// </summary>
-        SDByte[] sensDesc;
+        LB_API2_Declarations.SDByte[] sensDesc;
         /// <summary>
         /// Serial number of the sensor currently being worked on. It is null until set, and code
         /// that formats it must allow for that.
