@@ -88,7 +88,7 @@ if (rslt <= 0)
     return;
 }
 else
-    lblPP_GetGatePRF.Text = MSG_SUCCESS + string.Format("": {0:F3} kz"", PRF / 1000.0);
+    lblPP_GetGatePRF.Text = MSG_SUCCESS + string.Format("": {0:F3} kHz"", PRF / 1000.0);
 ";
 			if (chkAddCode.Checked && frm != null) frm.AppendText(progString);
 
@@ -102,7 +102,7 @@ else
                 return;
             }
             else
-                lblPP_GetGatePRF.Text = MSG_SUCCESS + string.Format(": {0:F3} kz", PRF / 1000.0);			
+                lblPP_GetGatePRF.Text = MSG_SUCCESS + string.Format(": {0:F3} kHz", PRF / 1000.0);			
         }
 
         private void btnPP_GetGateDutyCycle_Click(object sender, System.EventArgs e)
@@ -272,11 +272,11 @@ else
             int gateIdx = currGateIdx;
             double gateTm = (double)udGateStartTime.Value;
             // Reads the current start time before setting the pair. If this read fails, the
-            // failure shows on lblGateStartTime, and the new start/end times are never applied.
+            // new start/end times are never applied.
             int rslt = LB_API2_Declarations.PP_GetGateStartTime(addr, gateIdx, ref gateTm);
             if (rslt <= 0)
             {
-                lblGateStartTime.Text = MSG_FAILED;
+                lblStartEndTime.Text = MSG_FAILED;
                 return;
             }
             else
@@ -474,7 +474,7 @@ if (rslt <= 0)
     return;
 }
 else
-    lblPP_GetGatePulsePower.Text = MSG_SUCCESS + string.Format("": {0:F3} dB"", plsPwr);
+    lblPP_GetGatePulsePower.Text = MSG_SUCCESS + string.Format("": {0:F3} dBm"", plsPwr);
 ";
 			if (chkAddCode.Checked && frm != null) frm.AppendText(progString);
 
@@ -488,7 +488,7 @@ else
                 return;
             }
             else
-                lblPP_GetGatePulsePower.Text = MSG_SUCCESS + string.Format(": {0:F3} dB", plsPwr);
+                lblPP_GetGatePulsePower.Text = MSG_SUCCESS + string.Format(": {0:F3} dBm", plsPwr);
 		}
 
         private void btnLB_DiagCW_Click(object sender, System.EventArgs e)

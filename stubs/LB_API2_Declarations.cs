@@ -1,5 +1,6 @@
 // Stand-in for the LB_API2 sensor driver and its USB sensors; it is not the driver.
 using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 namespace BelriLia
@@ -19,7 +20,7 @@ namespace BelriLia
         public enum TRIGGER_SOURCE { INT_AUTO_LEVEL, INTERNAL, EXTERNAL }
         public enum TRIGGER_EDGE { POSITIVE, NEGATIVE }
         public enum TRIGGER_OUT_MODE { TRG_OUT_DISABLED, TRG_OUT_NON_INVERTED, TRG_OUT_INVERTED }
-        public enum FLT_CO_FREQ { FLT_UNK = 0, FLT_100K, FLT_200K, FLT_300K, FLT_500K, FLT_1M, FLT_3M, FLT_10M, FLT_MAX }
+        public enum FLT_CO_FREQ { FLT_UNK = 0, FLT_100K, FLT_200K, FLT_300K, FLT_500K, FLT_1M, FLT_2M, FLT_3M, FLT_5M, FLT_MAX }
         public enum FLT_POLES { ONE_POLE, TWO_POLES, FOUR_POLES }
         public enum MARKER_MODE { MKR_OFF, NORMAL_MKR, DELTA_MKR }
         public enum GATE_MODE { GATE_OFF, GATE_ON }
@@ -548,91 +549,386 @@ namespace BelriLia
 
         public static int LB_DiagStoreCoeff(int addr) { return Ok(ByAddr(addr) != null); }
 
-        // ---- Pulse profiling: answers failure until its part is written ----
-        public static int PP_CurrTrace2AnalysisTrace(int addr, ref double a, int len) { return 0; }
-        public static int PP_GatePositionIsValid(int addr, int gateIdx, ref int valid) { return 0; }
-        public static int PP_GetAnalysisTraceLength(int addr) { return 0; }
-        public static int PP_GetAvgMode(int addr, ref AVG_MODE avgMode) { return 0; }
-        public static int PP_GetFilter(int addr, ref FLT_CO_FREQ fltCOFreq) { return 0; }
-        public static int PP_GetGateAveragePower(int addr, int gateIdx, ref double avgPwr) { return 0; }
-        public static int PP_GetGateCrestFactor(int addr, int gateIdx, ref double crF) { return 0; }
-        public static int PP_GetGateDroop(int addr, int gateIdx, ref double droop) { return 0; }
-        public static int PP_GetGateDutyCycle(int addr, int gateIdx, ref double DC) { return 0; }
-        public static int PP_GetGateEndPosition(int addr, int gateIdx, ref int trIdx) { return 0; }
-        public static int PP_GetGateEndTime(int addr, int gateIdx, ref double gateTm) { return 0; }
-        public static int PP_GetGateFallTime(int addr, int gateIdx, ref double fallTm) { return 0; }
-        public static int PP_GetGateMode(int addr, int gateIdx, ref GATE_MODE chkGateMode) { return 0; }
-        public static int PP_GetGateOverShoot(int addr, int gateIdx, ref double overShoot) { return 0; }
-        public static int PP_GetGatePRF(int addr, int gateIdx, ref double PRF) { return 0; }
-        public static int PP_GetGatePRT(int addr, int gateIdx, ref double PRT) { return 0; }
-        public static int PP_GetGatePeakPower(int addr, int gateIdx, ref double pkPwr) { return 0; }
-        public static int PP_GetGatePulsePower(int addr, int gateIdx, ref double plsPwr) { return 0; }
-        public static int PP_GetGatePulseWidth(int addr, int gateIdx, ref double plsWidth) { return 0; }
-        public static int PP_GetGateRiseTime(int addr, int gateIdx, ref double riseTm) { return 0; }
-        public static int PP_GetGateStartEndPosition(int addr, int gateIdx, ref int chkTrSttIdx, ref int chkTrStpIdx) { return 0; }
-        public static int PP_GetGateStartEndTime(int addr, int gateIdx, ref double chkGateSttTm, ref double chkGateStpTm) { return 0; }
-        public static int PP_GetGateStartPosition(int addr, int gateIdx, ref int trIdx) { return 0; }
-        public static int PP_GetGateStartTime(int addr, int gateIdx, ref double gateTm) { return 0; }
-        public static int PP_GetMarkerAmp(int addr, int idx, ref double amp) { return 0; }
-        public static int PP_GetMarkerDeltaAmp(int addr, int mkrIdx, ref double deltaAmp) { return 0; }
-        public static int PP_GetMarkerDeltaTime(int addr, int mkrIdx, ref double mkrDeltaTime) { return 0; }
-        public static int PP_GetMarkerMode(int addr, int idx, ref MARKER_MODE mode) { return 0; }
-        public static int PP_GetMarkerPosition(int addr, int mkrIdx, ref int trIdx) { return 0; }
-        public static int PP_GetMarkerPositionTime(int addr, int mkrIdx, ref double chkMkrTime) { return 0; }
-        public static int PP_GetMeasurementThreshold(int addr, ref double orgMeasThresh) { return 0; }
-        public static int PP_GetPeaks_Idx(int addr, ref Peak pks, int maxPks, ref int pksUsed) { return 0; }
-        public static int PP_GetPeaks_Val(int addr, ref Peak pks, int maxPks, ref int pksUsed) { return 0; }
-        public static int PP_GetPoles(int addr, ref FLT_POLES fltPoles) { return 0; }
-        public static int PP_GetPulseEdgesPosition(int addr, int pkIdx, ref int leftSide, ref int rightSide) { return 0; }
-        public static int PP_GetPulseEdgesTime(int addr, double pkTime, ref double leftSide, ref double rightSide) { return 0; }
-        public static int PP_GetSweepDelay(int addr, ref int swpDelay) { return 0; }
-        public static int PP_GetSweepDelayMode(int addr, ref int swpDelayMode) { return 0; }
-        public static int PP_GetSweepTime(int addr, ref int swpTm) { return 0; }
-        public static int PP_GetTimeOut(int addr, ref int timeOut) { return 0; }
-        public static int PP_GetTrace(int addr, ref double trAry, int trLen, ref int trUsed) { return 0; }
-        public static int PP_GetTraceAvgPower(int addr, ref double avgPwr) { return 0; }
-        public static int PP_GetTraceAvgs(int addr, ref int avgs) { return 0; }
-        public static int PP_GetTraceCrestFactor(int addr, ref double crFactor) { return 0; }
-        public static int PP_GetTraceDC(int addr, ref double DC) { return 0; }
-        public static int PP_GetTraceLength(int addr) { return 0; }
-        public static int PP_GetTracePkPwr(int addr, ref double pkPwr) { return 0; }
-        public static int PP_GetTracePulsePower(int addr, ref double plsPwr) { return 0; }
-        public static int PP_GetTriggerEdge(int addr, ref TRIGGER_EDGE trEdge) { return 0; }
-        public static int PP_GetTriggerLevel(int addr, ref double trgLvl) { return 0; }
-        public static int PP_GetTriggerOut(int addr, ref TRIGGER_OUT_MODE trgOutMode) { return 0; }
-        public static int PP_GetTriggerSoure(int addr, ref TRIGGER_SOURCE trgSrc) { return 0; }
-        public static int PP_MarkerNextPk(int addr, int idx) { return 0; }
-        public static int PP_MarkerPkHigher(int addr, int idx) { return 0; }
-        public static int PP_MarkerPkLower(int addr, int idx) { return 0; }
-        public static int PP_MarkerPosIsValid(int addr, int mkrIdx, ref int valid) { return 0; }
-        public static int PP_MarkerPrevPk(int addr, int idx) { return 0; }
-        public static int PP_MarkerToFirstPk(int addr, int idx) { return 0; }
-        public static int PP_MarkerToLastPk(int addr, int idx) { return 0; }
-        public static int PP_MarkerToLowestPk(int addr, int idx) { return 0; }
-        public static int PP_MarkerToPk(int addr, int idx) { return 0; }
-        public static int PP_SetAvgMode(int addr, AVG_MODE avgMode) { return 0; }
-        public static int PP_SetFilter(int addr, FLT_CO_FREQ fltrIdx) { return 0; }
-        public static int PP_SetGateEndPosition(int addr, int gateIdx, int trIdx) { return 0; }
-        public static int PP_SetGateEndTime(int addr, int gateIdx, double gateTm) { return 0; }
-        public static int PP_SetGateMode(int addr, int gateIdx, GATE_MODE gateMode) { return 0; }
-        public static int PP_SetGateStartEndPosition(int addr, int gateIdx, int trSttIdx, int trStpIdx) { return 0; }
-        public static int PP_SetGateStartEndTime(int addr, int gateIdx, double gateSttTm, double gateStpTm) { return 0; }
-        public static int PP_SetGateStartPosition(int addr, int gateIdx, int trIdx) { return 0; }
-        public static int PP_SetGateStartTime(int addr, int gateIdx, double gateTm) { return 0; }
-        public static int PP_SetMarkerDeltaTime(int addr, int mkrIdx, double mkrTime) { return 0; }
-        public static int PP_SetMarkerMode(int addr, int idx, MARKER_MODE mode) { return 0; }
-        public static int PP_SetMarkerPosition(int addr, int mkrIdx, int trIdx) { return 0; }
-        public static int PP_SetMarkerPositionTime(int addr, int mkrIdx, double mkrTime) { return 0; }
-        public static int PP_SetMeasurementThreshold(int addr, double measThresh) { return 0; }
-        public static int PP_SetPoles(int addr, FLT_POLES fltrPoles) { return 0; }
-        public static int PP_SetSweepDelay(int addr, int swpDly) { return 0; }
-        public static int PP_SetSweepDelayMode(int addr, int swpMode) { return 0; }
-        public static int PP_SetSweepTime(int addr, int swpTm) { return 0; }
-        public static int PP_SetTimeOut(int addr, int timeOut) { return 0; }
-        public static int PP_SetTraceAvgs(int addr, int trcAvgs) { return 0; }
-        public static int PP_SetTriggerEdge(int addr, TRIGGER_EDGE trEdge) { return 0; }
-        public static int PP_SetTriggerLevel(int addr, double trgLvl) { return 0; }
-        public static int PP_SetTriggerOut(int addr, TRIGGER_OUT_MODE trgOutMode) { return 0; }
-        public static int PP_SetTriggerSoure(int addr, TRIGGER_SOURCE trgScr) { return 0; }
+        // ---- Pulse profiling: each sensor's sweep setup, sweeps, markers and gates ----
+        const int MaxTraceLen = 10000, MinTraceLen = 1000, NumMkrs = 11;   // markers and gates 0-10
+        /// <summary>The sweep times (microseconds) the form's list offers.</summary>
+        static readonly int[] sweepTimesUs = { 10, 20, 50, 100, 200, 500, 1000, 2000, 5000, 10000, 20000, 50000, 100000, 200000, 500000, 1000000 };
+
+        internal sealed partial class Sensor
+        {
+            public int TraceAvgs = 1, SweepTime = 200, SweepDelay, SweepDelayMode, PPTimeOut = 1000;
+            public AVG_MODE AvgMode = AVG_MODE.AVG_OFF;
+            public double TrigLevel, MeasThresh = -40.0;
+            public TRIGGER_SOURCE TrigSource = TRIGGER_SOURCE.INT_AUTO_LEVEL;
+            public TRIGGER_EDGE TrigEdge = TRIGGER_EDGE.POSITIVE;
+            public TRIGGER_OUT_MODE TrigOut = TRIGGER_OUT_MODE.TRG_OUT_DISABLED;
+            public FLT_CO_FREQ Filter = FLT_CO_FREQ.FLT_MAX;
+            public FLT_POLES Poles = FLT_POLES.ONE_POLE;
+            /// <summary>The last sweep and the analysis trace (dBm), with their point spacing (microseconds).</summary>
+            public double[] LastTrace, Analysis;
+            public double LastDt, AnaDt;
+            public MARKER_MODE[] MkrMode = new MARKER_MODE[NumMkrs];
+            public int[] MkrPos = Filled(NumMkrs, -1);   // trace index; -1 when not placed
+            public GATE_MODE[] GateMode = new GATE_MODE[NumMkrs];
+            public double[] GateStart = new double[NumMkrs], GateEnd = new double[NumMkrs];   // microseconds
+        }
+
+        static T[] Filled<T>(int n, T v) { T[] a = new T[n]; for (int i = 0; i < n; i++) a[i] = v; return a; }
+        static bool Defined<T>(T v) { return Enum.IsDefined(typeof(T), v); }
+        static bool Finite(double v) { return !double.IsNaN(v) && !double.IsInfinity(v); }
+        static int Setup(int addr, bool ok, Action<Sensor> set) { Sensor s = ByAddr(addr); if (s == null || !ok) return 0; set(s); return 1; }
+
+        // ---- Sweep setup ----
+        public static int PP_SetTraceAvgs(int addr, int trcAvgs) { return Setup(addr, trcAvgs >= 1, x => x.TraceAvgs = trcAvgs); }
+        public static int PP_GetTraceAvgs(int addr, ref int avgs) { Sensor s = ByAddr(addr); if (s == null) return 0; avgs = s.TraceAvgs; return 1; }
+        public static int PP_SetAvgMode(int addr, AVG_MODE avgMode) { return Setup(addr, Defined(avgMode), x => x.AvgMode = avgMode); }
+        public static int PP_GetAvgMode(int addr, ref AVG_MODE avgMode) { Sensor s = ByAddr(addr); if (s == null) return 0; avgMode = s.AvgMode; return 1; }
+        /// <summary>Trigger level in dBm.</summary>
+        public static int PP_SetTriggerLevel(int addr, double trgLvl) { return Setup(addr, Finite(trgLvl), x => x.TrigLevel = trgLvl); }
+        public static int PP_GetTriggerLevel(int addr, ref double trgLvl) { Sensor s = ByAddr(addr); if (s == null) return 0; trgLvl = s.TrigLevel; return 1; }
+        public static int PP_SetTriggerSoure(int addr, TRIGGER_SOURCE trgScr) { return Setup(addr, Defined(trgScr), x => x.TrigSource = trgScr); }
+        public static int PP_GetTriggerSoure(int addr, ref TRIGGER_SOURCE trgSrc) { Sensor s = ByAddr(addr); if (s == null) return 0; trgSrc = s.TrigSource; return 1; }
+        public static int PP_SetTriggerEdge(int addr, TRIGGER_EDGE trEdge) { return Setup(addr, Defined(trEdge), x => x.TrigEdge = trEdge); }
+        public static int PP_GetTriggerEdge(int addr, ref TRIGGER_EDGE trEdge) { Sensor s = ByAddr(addr); if (s == null) return 0; trEdge = s.TrigEdge; return 1; }
+        public static int PP_SetTriggerOut(int addr, TRIGGER_OUT_MODE trgOutMode) { return Setup(addr, Defined(trgOutMode), x => x.TrigOut = trgOutMode); }
+        public static int PP_GetTriggerOut(int addr, ref TRIGGER_OUT_MODE trgOutMode) { Sensor s = ByAddr(addr); if (s == null) return 0; trgOutMode = s.TrigOut; return 1; }
+        public static int PP_SetFilter(int addr, FLT_CO_FREQ fltrIdx) { return Setup(addr, Defined(fltrIdx) && fltrIdx != FLT_CO_FREQ.FLT_UNK, x => x.Filter = fltrIdx); }
+        public static int PP_GetFilter(int addr, ref FLT_CO_FREQ fltCOFreq) { Sensor s = ByAddr(addr); if (s == null) return 0; fltCOFreq = s.Filter; return 1; }
+        public static int PP_SetPoles(int addr, FLT_POLES fltrPoles) { return Setup(addr, Defined(fltrPoles), x => x.Poles = fltrPoles); }
+        public static int PP_GetPoles(int addr, ref FLT_POLES fltPoles) { Sensor s = ByAddr(addr); if (s == null) return 0; fltPoles = s.Poles; return 1; }
+        /// <summary>Sweep delay (microseconds); it applies while the delay mode is 1.</summary>
+        public static int PP_SetSweepDelay(int addr, int swpDly) { return Setup(addr, swpDly >= 0 && swpDly <= 1000000, x => x.SweepDelay = swpDly); }
+        public static int PP_GetSweepDelay(int addr, ref int swpDelay) { Sensor s = ByAddr(addr); if (s == null) return 0; swpDelay = s.SweepDelay; return 1; }
+        public static int PP_SetSweepDelayMode(int addr, int swpMode) { return Setup(addr, swpMode == 0 || swpMode == 1, x => x.SweepDelayMode = swpMode); }
+        public static int PP_GetSweepDelayMode(int addr, ref int swpDelayMode) { Sensor s = ByAddr(addr); if (s == null) return 0; swpDelayMode = s.SweepDelayMode; return 1; }
+        /// <summary>Sweep time (microseconds), one of the list's values; default 200.</summary>
+        public static int PP_SetSweepTime(int addr, int swpTm) { return Setup(addr, Array.IndexOf(sweepTimesUs, swpTm) >= 0, x => x.SweepTime = swpTm); }
+        public static int PP_GetSweepTime(int addr, ref int swpTm) { Sensor s = ByAddr(addr); if (s == null) return 0; swpTm = s.SweepTime; return 1; }
+        public static int PP_SetTimeOut(int addr, int timeOut) { return Setup(addr, timeOut >= 0, x => x.PPTimeOut = timeOut); }
+        public static int PP_GetTimeOut(int addr, ref int timeOut) { Sensor s = ByAddr(addr); if (s == null) return 0; timeOut = s.PPTimeOut; return 1; }
+        /// <summary>Measurement threshold in dBm: peaks must lie above it.</summary>
+        public static int PP_SetMeasurementThreshold(int addr, double measThresh) { return Setup(addr, Finite(measThresh), x => x.MeasThresh = measThresh); }
+        public static int PP_GetMeasurementThreshold(int addr, ref double orgMeasThresh) { Sensor s = ByAddr(addr); if (s == null) return 0; orgMeasThresh = s.MeasThresh; return 1; }
+
+        // ---- Sweeps ----
+        /// <summary>1000 points up to a 1000 microsecond sweep, then one a microsecond, at most 10000.</summary>
+        static int TraceLen(Sensor s) { return Math.Min(MaxTraceLen, Math.Max(MinTraceLen, s.SweepTime)); }
+
+        /// <summary>Auto level always triggers, internal when its level is at or below the pulse peak, external when TTL trigger in is on.</summary>
+        static bool Triggers(Sensor s)
+        {
+            switch (s.TrigSource)
+            {
+                case TRIGGER_SOURCE.INT_AUTO_LEVEL: return true;
+                case TRIGGER_SOURCE.INTERNAL: return s.TrigLevel <= PulsePeakDbm(0) + CorrectionDb(s);
+                case TRIGGER_SOURCE.EXTERNAL: return s.TrigInOn == FEATURE_STATE.ST_ON;
+                default: return false;
+            }
+        }
+
+        public static int PP_GetTraceLength(int addr) { Sensor s = ByAddr(addr); return s == null ? 0 : TraceLen(s); }
+
+        /// <summary>A sweep in dBm from the trigger: pulse 0's 50 % point on the trigger edge, moved by the sweep delay when on.</summary>
+        public static int PP_GetTrace(int addr, ref double trAry, int trLen, ref int trUsed)
+        {
+            Sensor s = Ready(addr);
+            if (s == null || trLen < 1 || !Triggers(s)) return 0;
+            int n = Math.Min(trLen, TraceLen(s));
+            double dt = (double)s.SweepTime / TraceLen(s), corr = CorrectionDb(s);
+            double t0 = (s.TrigEdge == TRIGGER_EDGE.NEGATIVE ? WidthUs : 0) + (s.SweepDelayMode == 1 ? s.SweepDelay : 0);
+            double[] tr = new double[n];
+            for (int i = 0; i < n; i++) Unsafe.Add(ref trAry, i) = tr[i] = InputDbm(t0 + i * dt) + corr;
+            s.LastTrace = tr; s.LastDt = dt; trUsed = n;
+            return 1;
+        }
+
+        /// <summary>Copies the last sweep to the analysis trace, and to the caller when len is positive.</summary>
+        public static int PP_CurrTrace2AnalysisTrace(int addr, ref double a, int len)
+        {
+            Sensor s = ByAddr(addr);
+            if (s == null || s.LastTrace == null) return 0;
+            s.Analysis = (double[])s.LastTrace.Clone(); s.AnaDt = s.LastDt;
+            for (int i = 0; i < len && i < s.Analysis.Length; i++) Unsafe.Add(ref a, i) = s.Analysis[i];
+            return 1;
+        }
+
+        public static int PP_GetAnalysisTraceLength(int addr) { Sensor s = Ana(addr); return s == null ? 0 : s.Analysis.Length; }
+
+        // ---- Analysis: on the analysis trace, times in microseconds from its start ----
+        /// <summary>The sensor when it has an analysis trace, else null.</summary>
+        static Sensor Ana(int addr) { Sensor s = ByAddr(addr); return s != null && s.Analysis != null ? s : null; }
+        static int Idx(Sensor s, double t) { return (int)Math.Round(t / s.AnaDt); }
+        static bool OnTrace(Sensor s, int i) { return i >= 0 && i < s.Analysis.Length; }
+        static bool InTrace(Sensor s, double t) { return t >= 0 && t < (s.Analysis.Length - 0.5) * s.AnaDt; }
+
+        /// <summary>Points A to B of the analysis trace in mW, with the pulses found there.</summary>
+        sealed class Stretch { public double[] Mw; public double Dt; public int A, B; public List<Pulse> Pulses = new List<Pulse>(); }
+
+        /// <summary>A run of points at or above half the stretch's peak, its peak point and the times it crosses 10, 50, 90 % of that peak rising (R) and falling (F).</summary>
+        struct Pulse { public int First, Last, Pk; public double R10, R50, R90, F90, F50, F10; }
+
+        static Stretch MakeStretch(Sensor s, int a, int b)
+        {
+            Stretch z = new Stretch { Mw = new double[s.Analysis.Length], Dt = s.AnaDt, A = a, B = b };
+            double max = 0;
+            for (int i = 0; i < z.Mw.Length; i++) z.Mw[i] = DbmToMw(s.Analysis[i]);
+            for (int i = a; i <= b; i++) max = Math.Max(max, z.Mw[i]);
+            for (int i = a; i <= b; i++)
+            {
+                if (z.Mw[i] < max / 2) continue;
+                int j = i, pk = i;
+                while (j < b && z.Mw[j + 1] >= max / 2) if (z.Mw[++j] > z.Mw[pk]) pk = j;
+                double top = z.Mw[pk];
+                z.Pulses.Add(new Pulse
+                {
+                    First = i, Last = j, Pk = pk,
+                    R10 = Cross(z, pk, 0.1 * top, -1), R50 = Cross(z, pk, 0.5 * top, -1), R90 = Cross(z, pk, 0.9 * top, -1),
+                    F90 = Cross(z, pk, 0.9 * top, 1), F50 = Cross(z, pk, 0.5 * top, 1), F10 = Cross(z, pk, 0.1 * top, 1)
+                });
+                i = j;
+            }
+            return z;
+        }
+
+        /// <summary>Where the power first falls below lvl from point pk in direction dir (linear interpolation); NaN outside the stretch.</summary>
+        static double Cross(Stretch z, int pk, double lvl, int dir)
+        {
+            int i = pk;
+            while (i >= z.A && i <= z.B && z.Mw[i] >= lvl) i += dir;
+            if (i < z.A || i > z.B) return double.NaN;
+            int j = i - dir;
+            return (j + dir * (z.Mw[j] - lvl) / (z.Mw[j] - z.Mw[i])) * z.Dt;
+        }
+
+        static Stretch TraceStretch(int addr) { Sensor s = Ana(addr); return s == null ? null : MakeStretch(s, 0, s.Analysis.Length - 1); }
+
+        static int Put(Stretch z, Func<Stretch, double> f, ref double v) { double x = z == null ? double.NaN : f(z); if (!Finite(x)) return 0; v = x; return 1; }
+        /// <summary>f's figure for the first pulse that has one.</summary>
+        static double First(Stretch z, Func<Pulse, double> f) { foreach (Pulse p in z.Pulses) { double v = f(p); if (!double.IsNaN(v)) return v; } return double.NaN; }
+        static double Mean(Stretch z, int a, int b) { double sum = 0; for (int i = a; i <= b; i++) sum += z.Mw[i]; return sum / (b - a + 1); }
+        static double AvgDbm(Stretch z) { return MwToDbm(Mean(z, z.A, z.B)); }
+        static double PkDbm(Stretch z) { double m = 0; for (int i = z.A; i <= z.B; i++) m = Math.Max(m, z.Mw[i]); return MwToDbm(m); }
+        static double CrestDb(Stretch z) { return PkDbm(z) - AvgDbm(z); }
+        static double From(Stretch z, Pulse p) { return double.IsNaN(p.R50) ? z.A * z.Dt : p.R50; }
+        static double To(Stretch z, Pulse p) { return double.IsNaN(p.F50) ? z.B * z.Dt : p.F50; }
+
+        /// <summary>Mean power (dBm) over the pulse tops, between their 50 % points.</summary>
+        static double PulseDbm(Stretch z)
+        {
+            double sum = 0;
+            int n = 0;
+            foreach (Pulse p in z.Pulses)
+                for (int i = (int)Math.Ceiling(From(z, p) / z.Dt - 1e-9); i <= z.B && i * z.Dt <= To(z, p) + 1e-9; i++) { sum += z.Mw[i]; n++; }
+            return n == 0 ? double.NaN : MwToDbm(sum / n);
+        }
+
+        /// <summary>Time above the 50 % points over the stretch's time, as a fraction.</summary>
+        static double Duty(Stretch z) { double on = 0; foreach (Pulse p in z.Pulses) on += To(z, p) - From(z, p); return on / ((z.B - z.A) * z.Dt); }
+
+        /// <summary>Pulse repetition time: mean spacing of successive rising 50 % points (falling ones when fewer than two pulses rise in the stretch).</summary>
+        static double Prt(Stretch z)
+        {
+            List<double> r = new List<double>(), f = new List<double>();
+            foreach (Pulse p in z.Pulses) { if (!double.IsNaN(p.R50)) r.Add(p.R50); if (!double.IsNaN(p.F50)) f.Add(p.F50); }
+            if (r.Count < 2) r = f;
+            return r.Count < 2 ? double.NaN : (r[r.Count - 1] - r[0]) / (r.Count - 1);
+        }
+
+        /// <summary>Last point of a pulse's top: as far before its falling 50 % point as its peak lies after the rising one.</summary>
+        static int TopEnd(Stretch z, Pulse p) { return Math.Max(p.Pk, (int)Math.Floor((p.F50 - (p.Pk * z.Dt - p.R50)) / z.Dt)); }
+        /// <summary>Droop (dB): the peak at the top's start over the level at its end, of the first whole pulse.</summary>
+        static double Droop(Stretch z) { return First(z, p => double.IsNaN(p.R50 + p.F50) ? double.NaN : MwToDbm(z.Mw[p.Pk] / z.Mw[TopEnd(z, p)])); }
+        /// <summary>Overshoot (dB): the peak over the top's mean, of the first whole pulse.</summary>
+        static double OverShoot(Stretch z) { return First(z, p => double.IsNaN(p.R50 + p.F50) ? double.NaN : MwToDbm(z.Mw[p.Pk] / Mean(z, p.Pk, TopEnd(z, p)))); }
+
+        public static int PP_GetTraceAvgPower(int addr, ref double avgPwr) { return Put(TraceStretch(addr), AvgDbm, ref avgPwr); }
+        public static int PP_GetTracePkPwr(int addr, ref double pkPwr) { return Put(TraceStretch(addr), PkDbm, ref pkPwr); }
+        public static int PP_GetTraceCrestFactor(int addr, ref double crFactor) { return Put(TraceStretch(addr), CrestDb, ref crFactor); }
+        public static int PP_GetTracePulsePower(int addr, ref double plsPwr) { return Put(TraceStretch(addr), PulseDbm, ref plsPwr); }
+        public static int PP_GetTraceDC(int addr, ref double DC) { return Put(TraceStretch(addr), Duty, ref DC); }
+
+        // ---- Peaks ----
+        /// <summary>Points above the measurement threshold that stand at least the pulse criteria (dB) above the trace on both sides.</summary>
+        static List<Peak> Peaks(Sensor s)
+        {
+            double[] v = s.Analysis;
+            List<Peak> pks = new List<Peak>();
+            for (int i = 0; i < v.Length; i++)
+                if (v[i] > s.MeasThresh && (i == 0 || v[i] > v[i - 1]) && (i == v.Length - 1 || v[i] >= v[i + 1])
+                    && Stands(v, i, -1, s.PulseCriteria) && Stands(v, i, 1, s.PulseCriteria))
+                    pks.Add(new Peak { trIdx = i, value = v[i] });
+            return pks;
+        }
+
+        static bool Stands(double[] v, int i, int dir, double crit)
+        {
+            for (int j = i + dir; j >= 0 && j < v.Length && v[j] <= v[i]; j += dir)
+                if (v[i] - v[j] >= crit) return true;
+            return crit <= 0;
+        }
+
+        static int CopyPeaks(int addr, bool byValue, ref Peak first, int maxPks, ref int pksUsed)
+        {
+            Sensor s = Ana(addr);
+            if (s == null || maxPks < 0) return 0;
+            List<Peak> pks = Peaks(s);
+            if (byValue) pks.Sort((a, b) => a.value != b.value ? b.value.CompareTo(a.value) : a.trIdx.CompareTo(b.trIdx));
+            int n = Math.Min(maxPks, pks.Count);
+            for (int i = 0; i < n; i++) Unsafe.Add(ref first, i) = pks[i];
+            pksUsed = n;
+            return 1;
+        }
+
+        public static int PP_GetPeaks_Idx(int addr, ref Peak pks, int maxPks, ref int pksUsed) { return CopyPeaks(addr, false, ref pks, maxPks, ref pksUsed); }
+        public static int PP_GetPeaks_Val(int addr, ref Peak pks, int maxPks, ref int pksUsed) { return CopyPeaks(addr, true, ref pks, maxPks, ref pksUsed); }
+
+        // ---- Markers 0-10 ----
+        static Sensor Mkr(int addr, int idx) { return idx < 0 || idx >= NumMkrs ? null : Ana(addr); }
+        static Sensor Placed(int addr, int idx) { Sensor s = Mkr(addr, idx); return s != null && OnTrace(s, s.MkrPos[idx]) ? s : null; }
+
+        public static int PP_SetMarkerMode(int addr, int idx, MARKER_MODE mode) { Sensor s = Mkr(addr, idx); if (s == null || !Defined(mode)) return 0; s.MkrMode[idx] = mode; return 1; }
+        public static int PP_GetMarkerMode(int addr, int idx, ref MARKER_MODE mode) { Sensor s = Mkr(addr, idx); if (s == null) return 0; mode = s.MkrMode[idx]; return 1; }
+        public static int PP_SetMarkerPosition(int addr, int mkrIdx, int trIdx) { Sensor s = Mkr(addr, mkrIdx); if (s == null || !OnTrace(s, trIdx)) return 0; s.MkrPos[mkrIdx] = trIdx; return 1; }
+        public static int PP_GetMarkerPosition(int addr, int mkrIdx, ref int trIdx) { Sensor s = Placed(addr, mkrIdx); if (s == null) return 0; trIdx = s.MkrPos[mkrIdx]; return 1; }
+        public static int PP_SetMarkerPositionTime(int addr, int mkrIdx, double mkrTime) { Sensor s = Mkr(addr, mkrIdx); return s == null || !InTrace(s, mkrTime) ? 0 : PP_SetMarkerPosition(addr, mkrIdx, Idx(s, mkrTime)); }
+        public static int PP_GetMarkerPositionTime(int addr, int mkrIdx, ref double chkMkrTime) { Sensor s = Placed(addr, mkrIdx); if (s == null) return 0; chkMkrTime = s.MkrPos[mkrIdx] * s.AnaDt; return 1; }
+        /// <summary>The trace's level (dBm) at the marker.</summary>
+        public static int PP_GetMarkerAmp(int addr, int idx, ref double amp) { Sensor s = Placed(addr, idx); if (s == null) return 0; amp = s.Analysis[s.MkrPos[idx]]; return 1; }
+        public static int PP_MarkerPosIsValid(int addr, int mkrIdx, ref int valid) { Sensor s = Mkr(addr, mkrIdx); if (s == null) return 0; valid = OnTrace(s, s.MkrPos[mkrIdx]) ? 1 : 0; return 1; }
+
+        /// <summary>Moves marker idx to the peak of lowest key (NaN: none), from the marker's place and level when fromMkr; answers its trace index.</summary>
+        static int MoveMkr(int addr, int idx, bool fromMkr, Func<Peak, int, double, double> key)
+        {
+            Sensor s = fromMkr ? Placed(addr, idx) : Mkr(addr, idx);
+            if (s == null) return 0;
+            int pos = s.MkrPos[idx], to = -1;
+            double amp = fromMkr ? s.Analysis[pos] : 0, best = 0;
+            foreach (Peak p in Peaks(s))
+            {
+                double k = key(p, pos, amp);
+                if (!double.IsNaN(k) && (to < 0 || k < best)) { best = k; to = p.trIdx; }
+            }
+            if (to < 0) return 0;
+            return s.MkrPos[idx] = to;
+        }
+
+        public static int PP_MarkerToPk(int addr, int idx) { return MoveMkr(addr, idx, false, (p, i, a) => -p.value); }
+        public static int PP_MarkerToLowestPk(int addr, int idx) { return MoveMkr(addr, idx, false, (p, i, a) => p.value); }
+        /// <summary>To the nearest peak above the marker's amplitude.</summary>
+        public static int PP_MarkerPkHigher(int addr, int idx) { return MoveMkr(addr, idx, true, (p, i, a) => p.value > a ? p.value : double.NaN); }
+        /// <summary>To the nearest peak below the marker's amplitude.</summary>
+        public static int PP_MarkerPkLower(int addr, int idx) { return MoveMkr(addr, idx, true, (p, i, a) => p.value < a ? -p.value : double.NaN); }
+        public static int PP_MarkerToFirstPk(int addr, int idx) { return MoveMkr(addr, idx, false, (p, i, a) => p.trIdx); }
+        public static int PP_MarkerToLastPk(int addr, int idx) { return MoveMkr(addr, idx, false, (p, i, a) => -p.trIdx); }
+        public static int PP_MarkerNextPk(int addr, int idx) { return MoveMkr(addr, idx, true, (p, i, a) => p.trIdx > i ? p.trIdx : double.NaN); }
+        public static int PP_MarkerPrevPk(int addr, int idx) { return MoveMkr(addr, idx, true, (p, i, a) => p.trIdx < i ? -p.trIdx : double.NaN); }
+
+        /// <summary>The sensor when marker idx is a placed DELTA_MKR and marker 0 is placed.</summary>
+        static Sensor Delta(int addr, int idx) { Sensor s = Placed(addr, idx); return s != null && s.MkrMode[idx] == MARKER_MODE.DELTA_MKR && OnTrace(s, s.MkrPos[0]) ? s : null; }
+
+        /// <summary>Places delta marker mkrIdx mkrTime microseconds from marker 0.</summary>
+        public static int PP_SetMarkerDeltaTime(int addr, int mkrIdx, double mkrTime)
+        {
+            Sensor s = Mkr(addr, mkrIdx);
+            if (s == null || s.MkrMode[mkrIdx] != MARKER_MODE.DELTA_MKR || !OnTrace(s, s.MkrPos[0]) || !InTrace(s, s.MkrPos[0] * s.AnaDt + mkrTime)) return 0;
+            s.MkrPos[mkrIdx] = Idx(s, s.MkrPos[0] * s.AnaDt + mkrTime);
+            return 1;
+        }
+        public static int PP_GetMarkerDeltaTime(int addr, int mkrIdx, ref double mkrDeltaTime) { Sensor s = Delta(addr, mkrIdx); if (s == null) return 0; mkrDeltaTime = (s.MkrPos[mkrIdx] - s.MkrPos[0]) * s.AnaDt; return 1; }
+        /// <summary>The delta marker's level over marker 0's, in dB.</summary>
+        public static int PP_GetMarkerDeltaAmp(int addr, int mkrIdx, ref double deltaAmp) { Sensor s = Delta(addr, mkrIdx); if (s == null) return 0; deltaAmp = s.Analysis[s.MkrPos[mkrIdx]] - s.Analysis[s.MkrPos[0]]; return 1; }
+
+        // ---- Gates 0-10: start and end kept as times ----
+        static Sensor Gate(int addr, int g) { return g < 0 || g >= NumMkrs ? null : Ana(addr); }
+        static bool GateValid(Sensor s, int g) { double a = s.GateStart[g], b = s.GateEnd[g]; return InTrace(s, a) && InTrace(s, b) && Idx(s, a) < Idx(s, b); }
+
+        /// <summary>The gated part of the analysis trace, when the gate's place is valid.</summary>
+        static Stretch GateStretch(int addr, int g)
+        {
+            Sensor s = Gate(addr, g);
+            if (s == null || !GateValid(s, g)) return null;
+            return MakeStretch(s, Idx(s, s.GateStart[g]), Idx(s, s.GateEnd[g]));
+        }
+
+        /// <summary>Sets the gate's start and/or end (null: kept), inside the trace.</summary>
+        static int SetGate(int addr, int g, double? start, double? end)
+        {
+            Sensor s = Gate(addr, g);
+            if (s == null || start.HasValue && !InTrace(s, start.Value) || end.HasValue && !InTrace(s, end.Value)) return 0;
+            s.GateStart[g] = start ?? s.GateStart[g]; s.GateEnd[g] = end ?? s.GateEnd[g];
+            return 1;
+        }
+
+        static int SetGatePos(int addr, int g, int? start, int? end)
+        {
+            Sensor s = Gate(addr, g);
+            if (s == null || start.HasValue && !OnTrace(s, start.Value) || end.HasValue && !OnTrace(s, end.Value)) return 0;
+            return SetGate(addr, g, start * s.AnaDt, end * s.AnaDt);
+        }
+
+        static int GetGate(int addr, int g, bool end, ref double t) { Sensor s = Gate(addr, g); if (s == null) return 0; t = end ? s.GateEnd[g] : s.GateStart[g]; return 1; }
+        static int GetGatePos(int addr, int g, bool end, ref int trIdx) { double t = 0; if (GetGate(addr, g, end, ref t) == 0) return 0; trIdx = Idx(Ana(addr), t); return 1; }
+
+        public static int PP_SetGateMode(int addr, int gateIdx, GATE_MODE gateMode) { Sensor s = Gate(addr, gateIdx); if (s == null || !Defined(gateMode)) return 0; s.GateMode[gateIdx] = gateMode; return 1; }
+        public static int PP_GetGateMode(int addr, int gateIdx, ref GATE_MODE chkGateMode) { Sensor s = Gate(addr, gateIdx); if (s == null) return 0; chkGateMode = s.GateMode[gateIdx]; return 1; }
+        /// <summary>valid = 1 when the gate's start lies before its end, both inside the trace.</summary>
+        public static int PP_GatePositionIsValid(int addr, int gateIdx, ref int valid) { Sensor s = Gate(addr, gateIdx); if (s == null) return 0; valid = GateValid(s, gateIdx) ? 1 : 0; return 1; }
+        public static int PP_SetGateStartPosition(int addr, int gateIdx, int trIdx) { return SetGatePos(addr, gateIdx, trIdx, null); }
+        public static int PP_SetGateEndPosition(int addr, int gateIdx, int trIdx) { return SetGatePos(addr, gateIdx, null, trIdx); }
+        public static int PP_SetGateStartEndPosition(int addr, int gateIdx, int trSttIdx, int trStpIdx) { return SetGatePos(addr, gateIdx, trSttIdx, trStpIdx); }
+        public static int PP_GetGateStartPosition(int addr, int gateIdx, ref int trIdx) { return GetGatePos(addr, gateIdx, false, ref trIdx); }
+        public static int PP_GetGateEndPosition(int addr, int gateIdx, ref int trIdx) { return GetGatePos(addr, gateIdx, true, ref trIdx); }
+        public static int PP_GetGateStartEndPosition(int addr, int gateIdx, ref int chkTrSttIdx, ref int chkTrStpIdx) { return GetGatePos(addr, gateIdx, false, ref chkTrSttIdx) * GetGatePos(addr, gateIdx, true, ref chkTrStpIdx); }
+        public static int PP_SetGateStartTime(int addr, int gateIdx, double gateTm) { return SetGate(addr, gateIdx, gateTm, null); }
+        public static int PP_SetGateEndTime(int addr, int gateIdx, double gateTm) { return SetGate(addr, gateIdx, null, gateTm); }
+        public static int PP_SetGateStartEndTime(int addr, int gateIdx, double gateSttTm, double gateStpTm) { return SetGate(addr, gateIdx, gateSttTm, gateStpTm); }
+        public static int PP_GetGateStartTime(int addr, int gateIdx, ref double gateTm) { return GetGate(addr, gateIdx, false, ref gateTm); }
+        public static int PP_GetGateEndTime(int addr, int gateIdx, ref double gateTm) { return GetGate(addr, gateIdx, true, ref gateTm); }
+        public static int PP_GetGateStartEndTime(int addr, int gateIdx, ref double chkGateSttTm, ref double chkGateStpTm) { return GetGate(addr, gateIdx, false, ref chkGateSttTm) * GetGate(addr, gateIdx, true, ref chkGateStpTm); }
+
+        public static int PP_GetGatePeakPower(int addr, int gateIdx, ref double pkPwr) { return Put(GateStretch(addr, gateIdx), PkDbm, ref pkPwr); }
+        public static int PP_GetGateAveragePower(int addr, int gateIdx, ref double avgPwr) { return Put(GateStretch(addr, gateIdx), AvgDbm, ref avgPwr); }
+        public static int PP_GetGateCrestFactor(int addr, int gateIdx, ref double crF) { return Put(GateStretch(addr, gateIdx), CrestDb, ref crF); }
+        public static int PP_GetGatePulsePower(int addr, int gateIdx, ref double plsPwr) { return Put(GateStretch(addr, gateIdx), PulseDbm, ref plsPwr); }
+        /// <summary>10 % to 90 % of the first whole edge in the gate, in linear power.</summary>
+        public static int PP_GetGateRiseTime(int addr, int gateIdx, ref double riseTm) { return Put(GateStretch(addr, gateIdx), z => First(z, p => p.R90 - p.R10), ref riseTm); }
+        public static int PP_GetGateFallTime(int addr, int gateIdx, ref double fallTm) { return Put(GateStretch(addr, gateIdx), z => First(z, p => p.F10 - p.F90), ref fallTm); }
+        /// <summary>Between the 50 % points of the first whole pulse in the gate.</summary>
+        public static int PP_GetGatePulseWidth(int addr, int gateIdx, ref double plsWidth) { return Put(GateStretch(addr, gateIdx), z => First(z, p => p.F50 - p.R50), ref plsWidth); }
+        public static int PP_GetGatePRT(int addr, int gateIdx, ref double PRT) { return Put(GateStretch(addr, gateIdx), Prt, ref PRT); }
+        /// <summary>Pulse repetition frequency in Hz.</summary>
+        public static int PP_GetGatePRF(int addr, int gateIdx, ref double PRF) { return Put(GateStretch(addr, gateIdx), z => 1e6 / Prt(z), ref PRF); }
+        public static int PP_GetGateDutyCycle(int addr, int gateIdx, ref double DC) { return Put(GateStretch(addr, gateIdx), Duty, ref DC); }
+        public static int PP_GetGateDroop(int addr, int gateIdx, ref double droop) { return Put(GateStretch(addr, gateIdx), Droop, ref droop); }
+        public static int PP_GetGateOverShoot(int addr, int gateIdx, ref double overShoot) { return Put(GateStretch(addr, gateIdx), OverShoot, ref overShoot); }
+
+        // ---- Pulse edges ----
+        /// <summary>The 50 % edge times of the whole pulse that holds analysis-trace point i.</summary>
+        static bool Edges(int addr, int i, out double left, out double right)
+        {
+            left = right = 0;
+            Stretch z = TraceStretch(addr);
+            if (z == null || i < 0 || i > z.B) return false;
+            foreach (Pulse p in z.Pulses)
+                if (i >= p.First && i <= p.Last && !double.IsNaN(p.R50 + p.F50)) { left = p.R50; right = p.F50; return true; }
+            return false;
+        }
+
+        public static int PP_GetPulseEdgesPosition(int addr, int pkIdx, ref int leftSide, ref int rightSide)
+        {
+            double l, r;
+            if (!Edges(addr, pkIdx, out l, out r)) return 0;
+            leftSide = Idx(Ana(addr), l); rightSide = Idx(Ana(addr), r);
+            return 1;
+        }
+
+        public static int PP_GetPulseEdgesTime(int addr, double pkTime, ref double leftSide, ref double rightSide)
+        {
+            double l, r;
+            Sensor s = Ana(addr);
+            if (s == null || !InTrace(s, pkTime) || !Edges(addr, Idx(s, pkTime), out l, out r)) return 0;
+            leftSide = l; rightSide = r;
+            return 1;
+        }
     }
 }

@@ -77,5 +77,25 @@ namespace BelriLia.Tests
                 h.Click("button1");
             }
         }
+
+        [Fact]
+        public void DiagSweepSingleAndContinuous()
+        {
+            using (var h = new FormHarness())
+            {
+                h.Pick(1);
+                h.Click("cmdDiagSweep");
+                Assert.Equal("Success: 1", h.Text("lblDiagSweepPass"));
+
+                h.Set("udDiagSweepInterval", 100);
+                h.Click("rbDiagCont");
+                Assert.False(h.Get<Button>("cmdDiagSweep").Enabled);
+                FormHarness.Pump(600);
+                h.Get<RadioButton>("rbDiagSgl").Checked = true;
+                Assert.True(h.Get<Button>("cmdDiagSweep").Enabled);
+                Assert.Matches(@"^Success: ([2-9]|\d\d+)$", h.Text("lblDiagSweepPass"));
+                Assert.Equal(" - error: 0", h.Text("lblDiagSweepFail"));
+            }
+        }
     }
 }
