@@ -25,7 +25,9 @@ namespace BelriLia.Tests
 
                 h.Set("chkContinuousDiag", true);
                 Assert.Equal(100, h.Get<Timer>("tmrDiagCW").Interval);
-                FormHarness.Pump(500);
+                h.Set("udAverages", 400);
+                Assert.Equal(200, h.Get<Timer>("tmrDiagCW").Interval);
+                FormHarness.PumpUntil(() => rows.Count >= 3);
                 h.Set("chkContinuousDiag", false);
                 Assert.True(rows.Count >= 3);
 
@@ -87,13 +89,14 @@ namespace BelriLia.Tests
                 h.Click("cmdDiagSweep");
                 Assert.Equal("Success: 1", h.Text("lblDiagSweepPass"));
 
-                h.Set("udDiagSweepInterval", 100);
+                h.Set("udDiagSweepInterval", 250);
+                Assert.Equal(250, h.Get<Timer>("tmrContSweep").Interval);
                 h.Click("rbDiagCont");
                 Assert.False(h.Get<Button>("cmdDiagSweep").Enabled);
-                FormHarness.Pump(600);
+                FormHarness.PumpUntil(() => h.Text("lblDiagSweepPass") == "Success: 2");
                 h.Get<RadioButton>("rbDiagSgl").Checked = true;
                 Assert.True(h.Get<Button>("cmdDiagSweep").Enabled);
-                Assert.Matches(@"^Success: ([2-9]|\d\d+)$", h.Text("lblDiagSweepPass"));
+                Assert.Equal("Success: 2", h.Text("lblDiagSweepPass"));
                 Assert.Equal(" - error: 0", h.Text("lblDiagSweepFail"));
             }
         }

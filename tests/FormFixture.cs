@@ -102,11 +102,11 @@ namespace BelriLia.Tests
             return seen;
         }
 
-        /// <summary>Lets the form's timers run for ms milliseconds.</summary>
-        public static void Pump(int ms)
+        /// <summary>Lets the form's timers run until done holds, for at most 10 seconds.</summary>
+        public static void PumpUntil(Func<bool> done)
         {
-            var end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
+            var end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
@@ -120,6 +120,9 @@ namespace BelriLia.Tests
 
         public void Dispose()
         {
+            // The form keeps its timers running after it is disposed; a test that fails mid-way must not leave them ticking.
+            foreach (var f in typeof(RgrTest_Tabbed).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                if (f.FieldType == typeof(Timer)) ((Timer)f.GetValue(Form)).Stop();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 if (f != Form) f.Dispose();
             Form.Dispose();

@@ -70,7 +70,7 @@ namespace BelriLia.Tests
 
                 h.Get<Label>("lblLB_MeasureCW").Text = "";
                 h.Set("cbLB_MeasureCW", true);
-                FormHarness.Pump(h.Get<Timer>("tmrLB_MeasureCW").Interval * 2 + 200);
+                FormHarness.PumpUntil(() => h.Text("lblLB_MeasureCW") != "");
                 h.Set("cbLB_MeasureCW", false);
                 Assert.Equal(once, h.Text("lblLB_MeasureCW"));
             }
@@ -88,7 +88,7 @@ namespace BelriLia.Tests
 
                 h.Get<Label>("lblLB_MeasurePulse").Text = "";
                 h.Set("cbLB_MeasurePulse", true);
-                FormHarness.Pump(h.Get<Timer>("tmrLB_MeasurePulse").Interval * 2 + 200);
+                FormHarness.PumpUntil(() => h.Text("lblLB_MeasurePulse") != "");
                 h.Set("cbLB_MeasurePulse", false);
                 Assert.Equal(once, h.Text("lblLB_MeasurePulse"));
             }

@@ -94,13 +94,20 @@ namespace BelriLia.Tests
                 var seen = h.WithDialogs(() => h.Click("btnLB_SetPulseReference"), d => Fill(d, "9.5"));
                 Assert.Equal("RgrTst_SetPulseRef", seen[0].Split(':')[0]);
                 Assert.Equal("Success", h.Text("lblLB_SetPulseReference"));
-                // The dialog opens with the reference just written.
+                // Cancel writes nothing: the next dialog still opens with the reference written by OK.
                 h.WithDialogs(() => h.Click("btnLB_SetPulseReference"), d =>
                 {
-                    Assert.Equal("9.5", FormHarness.Field<TextBox>(d, "txtPulse").Text);
+                    FormHarness.Field<TextBox>(d, "txtPulse").Text = "1";
                     FormHarness.Press(FormHarness.Field<Button>(d, "btnCancel"));
                 });
                 Assert.Equal("Cancelled", h.Text("lblLB_SetPulseReference"));
+                string shown = null;
+                h.WithDialogs(() => h.Click("btnLB_SetPulseReference"), d =>
+                {
+                    shown = FormHarness.Field<TextBox>(d, "txtPulse").Text;
+                    FormHarness.Press(FormHarness.Field<Button>(d, "btnCancel"));
+                });
+                Assert.Equal("9.5", shown);
             }
         }
 
@@ -127,14 +134,19 @@ namespace BelriLia.Tests
                 h.Click("btnLB_MeasureCW");
                 Assert.Equal(plain + 1.5, FormHarness.Num(h.Text("lblLB_MeasureCW")), 2);
 
+                // The dialog opens with the stored points; emptied and cancelled, it writes nothing.
                 int rows = 0;
                 h.WithDialogs(() => h.Click("btnLB_SetResponse"), d =>
                 {
-                    rows = FormHarness.Field<DataGridView>(d, "dgvResponse").Rows.Count;
+                    var grid = FormHarness.Field<DataGridView>(d, "dgvResponse");
+                    rows = grid.Rows.Count;
+                    grid.Rows.Clear();
                     FormHarness.Press(FormHarness.Field<Button>(d, "btnCancel"));
                 });
                 Assert.True(rows >= 2);
                 Assert.Equal("Cancelled", h.Text("lblLB_SetResponse"));
+                h.Click("btnLB_MeasureCW");
+                Assert.Equal(plain + 1.5, FormHarness.Num(h.Text("lblLB_MeasureCW")), 2);
                 h.Set("cboLB_SetResponseEnabled", 0);
                 h.Click("btnLB_SetResponseEnabled");
             }
