@@ -97,6 +97,7 @@ namespace BelriLia.Tests
                 Assert.InRange(fig("Droop"), 0.1, 0.3);
                 Assert.InRange(fig("PulsePower"), 9.8, 10.1);
                 Assert.EndsWith(" dBm", h.Text("lblPP_GetGatePulsePower"));
+                Assert.EndsWith(" kHz", h.Text("lblPP_GetGatePRF"));
             }
         }
 
@@ -107,7 +108,7 @@ namespace BelriLia.Tests
             using (var h = new FormHarness())
             {
                 h.Pick(2);
-                foreach (var b in new[] { "btnPP_CurrTrace2AnalysisTrace_Gates", "btnPP_SetGateMode", "btnGateStartPosition", "btnPP_GetGatePRT", "btnPP_MarkerToPk", "btnPP_GetMarkerMode", "btnSetGetMarkerPosition", "btnPP_GetTraceAvgPower", "btnPP_GetAnalysisTraceLength" })
+                foreach (var b in new[] { "btnPP_CurrTrace2AnalysisTrace_Gates", "btnPP_SetGateMode", "btnGateStartPosition", "btnStartEndTime", "btnPP_GetGatePRT", "btnPP_MarkerToPk", "btnPP_GetMarkerMode", "btnSetGetMarkerPosition", "btnPP_GetTraceAvgPower", "btnPP_GetAnalysisTraceLength" })
                 {
                     h.Click(b);
                     string lbl = b.StartsWith("btnPP_") ? "lblPP_" + b.Substring(6) : "lbl" + b.Substring(3);
