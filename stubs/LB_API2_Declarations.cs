@@ -68,14 +68,26 @@ namespace BelriLia
 
         internal static double InputDbm(double t) { return MwToDbm(InputMw(t)); }
 
-        /// <summary>Mean power (mW) over [t0, t1], by the trapezoid rule.</summary>
-        internal static double MeanMw(double t0, double t1)
+        const double StepUs = 0.005;
+        static double[] energy;
+
+        /// <summary>The input's energy (mW x us) from 0 to t, by the trapezoid rule on a StepUs grid over one cycle of pulses, which repeats.</summary>
+        static double Energy(double t)
         {
-            int n = Math.Max(1, (int)Math.Ceiling((t1 - t0) / 0.005));
-            double h = (t1 - t0) / n, sum = (InputMw(t0) + InputMw(t1)) / 2;
-            for (int i = 1; i < n; i++) sum += InputMw(t0 + i * h);
-            return sum / n;
+            double cycle = pulseStepDb.Length * PeriodUs;
+            int n = (int)Math.Round(cycle / StepUs);
+            if (energy == null)
+            {
+                energy = new double[n + 1];
+                for (int i = 1; i <= n; i++) energy[i] = energy[i - 1] + (InputMw((i - 1) * StepUs) + InputMw(i * StepUs)) / 2 * StepUs;
+            }
+            double c = Math.Floor(t / cycle), x = (t - c * cycle) / StepUs;
+            int j = Math.Min((int)x, n - 1);
+            return c * energy[n] + energy[j] + (energy[j + 1] - energy[j]) * (x - j);
         }
+
+        /// <summary>Mean power (mW) over [t0, t1].</summary>
+        internal static double MeanMw(double t0, double t1) { return (Energy(t1) - Energy(t0)) / (t1 - t0); }
 
         static double avgMw = -1, pulseMw, peakMw;
 
@@ -145,6 +157,8 @@ namespace BelriLia
         internal static Sensor Ready(int addr) { Sensor s = ByAddr(addr); return s != null && s.Initialized ? s : null; }
 
         static int Ok(bool done) { return done ? 1 : 0; }
+        /// <summary>Applies set to the sensor at addr when there is one and ok holds.</summary>
+        static int Setup(int addr, bool ok, Action<Sensor> set) { Sensor s = ByAddr(addr); if (s == null || !ok) return 0; set(s); return 1; }
 
         static void CopyBytes(string text, ref byte first, int len)
         {
@@ -227,13 +241,13 @@ namespace BelriLia
         public static int LB_InitializeSensor_SN(string currSN) { return Init(BySN(currSN)); }
 
         // ---- Settings, kept per sensor ----
-        public static int LB_SetFrequency(int addr, double freq) { Sensor s = ByAddr(addr); if (s == null || freq <= 0) return 0; s.Frequency = freq; return 1; }
+        public static int LB_SetFrequency(int addr, double freq) { return Setup(addr, !(freq <= 0), x => x.Frequency = freq); }
         public static int LB_GetFrequency(int addr, ref double freq) { Sensor s = ByAddr(addr); if (s == null) return 0; freq = s.Frequency; return 1; }
-        public static int LB_SetMeasurementPowerUnits(int addr, PWR_UNITS units) { Sensor s = ByAddr(addr); if (s == null) return 0; s.Units = units; return 1; }
+        public static int LB_SetMeasurementPowerUnits(int addr, PWR_UNITS units) { return Setup(addr, true, x => x.Units = units); }
         public static int LB_GetMeasurementPowerUnits(int addr, ref PWR_UNITS units) { Sensor s = ByAddr(addr); if (s == null) return 0; units = s.Units; return 1; }
-        public static int LB_SetAverages(int addr, int avgs) { Sensor s = ByAddr(addr); if (s == null || avgs < 1) return 0; s.Averages = avgs; return 1; }
+        public static int LB_SetAverages(int addr, int avgs) { return Setup(addr, avgs >= 1, x => x.Averages = avgs); }
         public static int LB_GetAverages(int addr, ref int avgs) { Sensor s = ByAddr(addr); if (s == null) return 0; avgs = s.Averages; return 1; }
-        public static int LB_SetLimitEnabled(int currAddr, LIMIT_STYLE ls) { Sensor s = ByAddr(currAddr); if (s == null) return 0; s.LimitStyle = ls; return 1; }
+        public static int LB_SetLimitEnabled(int currAddr, LIMIT_STYLE ls) { return Setup(currAddr, true, x => x.LimitStyle = ls); }
         public static int LB_GetLimitEnabled(int currAddr, ref LIMIT_STYLE ls) { Sensor s = ByAddr(currAddr); if (s == null) return 0; ls = s.LimitStyle; return 1; }
         public static int LB_SetSingleSidedLimit(int addr, double singleSidedLimit, PWR_UNITS uts, SS_RULE rule)
         {
@@ -263,13 +277,13 @@ namespace BelriLia
             LL = s.DSLower; UL = s.DSUpper; uts = s.DSUnits; rule = s.DSRule;
             return 1;
         }
-        public static int LB_SetAntiAliasingEnabled(int addr, FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; s.AntiAliasing = st; return 1; }
+        public static int LB_SetAntiAliasingEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.AntiAliasing = st); }
         public static int LB_GetAntiAliasingEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.AntiAliasing; return 1; }
-        public static int LB_SetAutoPulseEnabled(int addr, FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; s.AutoPulse = st; return 1; }
+        public static int LB_SetAutoPulseEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.AutoPulse = st); }
         public static int LB_GetAutoPulseEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.AutoPulse; return 1; }
-        public static int LB_SetPulseCriteria(int addr, double pulseCrit) { Sensor s = ByAddr(addr); if (s == null) return 0; s.PulseCriteria = pulseCrit; return 1; }
+        public static int LB_SetPulseCriteria(int addr, double pulseCrit) { return Setup(addr, true, x => x.PulseCriteria = pulseCrit); }
         public static int LB_GetPulseCriteria(int addr, ref double orgPulseCrit) { Sensor s = ByAddr(addr); if (s == null) return 0; orgPulseCrit = s.PulseCriteria; return 1; }
-        public static int LB_SetDutyCycleEnabled(int addr, FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; s.DutyCycleOn = st; return 1; }
+        public static int LB_SetDutyCycleEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.DutyCycleOn = st); }
         public static int LB_GetDutyCycleEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.DutyCycleOn; return 1; }
         public static int LB_SetDutyCyclePerCent(int addr, double dutyCyclePerCent)
         {
@@ -279,9 +293,9 @@ namespace BelriLia
             return 1;
         }
         public static int LB_GetDutyCyclePerCent(int addr, ref double dutyCyclePerCent) { Sensor s = ByAddr(addr); if (s == null) return 0; dutyCyclePerCent = s.DutyCyclePerCent; return 1; }
-        public static int LB_SetOffsetEnabled(int addr, FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; s.OffsetOn = st; return 1; }
+        public static int LB_SetOffsetEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.OffsetOn = st); }
         public static int LB_GetOffsetEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.OffsetOn; return 1; }
-        public static int LB_SetOffset(int addr, double offset) { Sensor s = ByAddr(addr); if (s == null) return 0; s.Offset = offset; return 1; }
+        public static int LB_SetOffset(int addr, double offset) { return Setup(addr, true, x => x.Offset = offset); }
         public static int LB_GetOffset(int addr, ref double offset) { Sensor s = ByAddr(addr); if (s == null) return 0; offset = s.Offset; return 1; }
         public static int LB_SetCWReference(int addr, double cwRef, PWR_UNITS uts) { Sensor s = ByAddr(addr); if (s == null) return 0; s.CWRef = cwRef; s.CWRefUnits = uts; return 1; }
         public static int LB_GetCWReference(int addr, ref double cwRef, ref PWR_UNITS uts) { Sensor s = ByAddr(addr); if (s == null) return 0; cwRef = s.CWRef; uts = s.CWRefUnits; return 1; }
@@ -318,17 +332,17 @@ namespace BelriLia
             numPts = n;
             return 1;
         }
-        public static int LB_SetResponseEnabled(int addr, FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; s.ResponseOn = st; return 1; }
+        public static int LB_SetResponseEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.ResponseOn = st); }
         public static int LB_GetResponseEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.ResponseOn; return 1; }
-        public static int LB_SetTTLTriggerInEnabled(int addr, FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; s.TrigInOn = st; return 1; }
+        public static int LB_SetTTLTriggerInEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.TrigInOn = st); }
         public static int LB_GetTTLTriggerInEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.TrigInOn; return 1; }
-        public static int LB_SetTTLTriggerInInverted(int addr, FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; s.TrigInInverted = st; return 1; }
+        public static int LB_SetTTLTriggerInInverted(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.TrigInInverted = st); }
         public static int LB_GetTTLTriggerInInverted(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.TrigInInverted; return 1; }
-        public static int LB_SetTTLTriggerInTimeOut(int addr, int tmOut) { Sensor s = ByAddr(addr); if (s == null || tmOut < 0) return 0; s.TrigInTimeOut = tmOut; return 1; }
+        public static int LB_SetTTLTriggerInTimeOut(int addr, int tmOut) { return Setup(addr, tmOut >= 0, x => x.TrigInTimeOut = tmOut); }
         public static int LB_GetTTLTriggerInTimeOut(int addr, ref int tmOut) { Sensor s = ByAddr(addr); if (s == null) return 0; tmOut = s.TrigInTimeOut; return 1; }
-        public static int LB_SetTTLTriggerOutEnabled(int addr, FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; s.TrigOutOn = st; return 1; }
+        public static int LB_SetTTLTriggerOutEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.TrigOutOn = st); }
         public static int LB_GetTTLTriggerOutEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.TrigOutOn; return 1; }
-        public static int LB_SetTTLTriggerOutInverted(int addr, FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; s.TrigOutInverted = st; return 1; }
+        public static int LB_SetTTLTriggerOutInverted(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.TrigOutInverted = st); }
         public static int LB_GetTTLTriggerOutInverted(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.TrigOutInverted; return 1; }
         public static int LB_SetRecorderOutSetup(int addr, double ro0V, double ro1V, PWR_UNITS units)
         {
@@ -344,7 +358,7 @@ namespace BelriLia
             ro0V = s.RecOut0V; ro1V = s.RecOut1V; uts = s.RecOutUnits;
             return 1;
         }
-        public static int LB_SetRecorderOutEnabled(int addr, FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; s.RecOutOn = st; return 1; }
+        public static int LB_SetRecorderOutEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.RecOutOn = st); }
         public static int LB_GetRecorderOutEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.RecOutOn; return 1; }
 
         // ---- Measurements ----
@@ -576,7 +590,6 @@ namespace BelriLia
         static T[] Filled<T>(int n, T v) { T[] a = new T[n]; for (int i = 0; i < n; i++) a[i] = v; return a; }
         static bool Defined<T>(T v) { return Enum.IsDefined(typeof(T), v); }
         static bool Finite(double v) { return !double.IsNaN(v) && !double.IsInfinity(v); }
-        static int Setup(int addr, bool ok, Action<Sensor> set) { Sensor s = ByAddr(addr); if (s == null || !ok) return 0; set(s); return 1; }
 
         // ---- Sweep setup ----
         public static int PP_SetTraceAvgs(int addr, int trcAvgs) { return Setup(addr, trcAvgs >= 1, x => x.TraceAvgs = trcAvgs); }
