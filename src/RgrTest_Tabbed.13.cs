@@ -743,7 +743,6 @@ if (rslt > 0)
 else
 {
     strRslt = ""Error - PP_GetPulseEdgesPosition"";
-    return;
 }
 lblPulseEdgesPos.Text = strRslt;
 return;
@@ -763,10 +762,7 @@ return;
             }
             else
             {
-                // On failure the handler returns before updating the label, so the error text is
-                // never shown and the previous result stays visible.
                 strRslt = "Error - PP_GetPulseEdgesPosition";
-                return;
             }
             lblPulseEdgesPos.Text = strRslt;
         }
@@ -788,7 +784,6 @@ if (rslt > 0)
 else
 {
     strRslt = ""Error - PP_GetPulseEdgesTime"";
-    return;
 }
 lblPulseEdgesTime.Text = strRslt;
 return;
@@ -808,9 +803,7 @@ return;
             }
             else
             {
-                // As with the position query, failure leaves the label showing its previous value.
                 strRslt = "Error - PP_GetPulseEdgesTime";
-                return;
             }
             lblPulseEdgesTime.Text = strRslt;
         }

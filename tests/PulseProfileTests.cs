@@ -235,16 +235,21 @@ namespace BelriLia.Tests
             }
         }
 
+        static void PulseEdges(FormHarness h, int position, double time)
+        {
+            h.Set("udPulseEdgesPos", position);
+            h.Click("btnPP_GetPulseEdgesPosition");
+            h.Set("udPulseEdgesTime", time);
+            h.Click("btnPP_GetPulseEdgesTime");
+        }
+
         [Fact]
         public void PulseEdgesByPositionAndTime()
         {
             using (var h = new FormHarness())
             {
                 ToAnalysis(h);
-                h.Set("udPulseEdgesPos", 525);
-                h.Click("btnPP_GetPulseEdgesPosition");
-                h.Set("udPulseEdgesTime", 105);
-                h.Click("btnPP_GetPulseEdgesTime");
+                PulseEdges(h, 525, 105);
                 // The second pulse's 50 % points: 100 and 110 us, indexes 500 and 550.
                 var pos = System.Text.RegularExpressions.Regex.Matches(h.Text("lblPulseEdgesPos"), @"\d+");
                 var tm = System.Text.RegularExpressions.Regex.Matches(h.Text("lblPulseEdgesTime"), @"\d+\.\d+");
@@ -252,6 +257,22 @@ namespace BelriLia.Tests
                 Assert.InRange(int.Parse(pos[1].Value), 548, 550);
                 Assert.Equal(100.0, double.Parse(tm[0].Value), 1);
                 Assert.Equal(110.0, double.Parse(tm[1].Value), 1);
+            }
+        }
+
+        [Fact]
+        public void PulseEdgesFailureAfterAGoodQueryShowsTheError()
+        {
+            using (var h = new FormHarness())
+            {
+                ToAnalysis(h);
+                PulseEdges(h, 525, 105);
+                Assert.StartsWith("Left:", h.Text("lblPulseEdgesPos"));
+                Assert.StartsWith("Left:", h.Text("lblPulseEdgesTime"));
+                // Between two pulses: no edges, and the label must not keep the last result.
+                PulseEdges(h, 300, 60);
+                Assert.Equal("Error - PP_GetPulseEdgesPosition", h.Text("lblPulseEdgesPos"));
+                Assert.Equal("Error - PP_GetPulseEdgesTime", h.Text("lblPulseEdgesTime"));
             }
         }
     }
