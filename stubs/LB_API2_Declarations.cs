@@ -243,16 +243,16 @@ namespace BelriLia
         // ---- Settings, kept per sensor ----
         public static int LB_SetFrequency(int addr, double freq) { return Setup(addr, !(freq <= 0), x => x.Frequency = freq); }
         public static int LB_GetFrequency(int addr, ref double freq) { Sensor s = ByAddr(addr); if (s == null) return 0; freq = s.Frequency; return 1; }
-        public static int LB_SetMeasurementPowerUnits(int addr, PWR_UNITS units) { return Setup(addr, true, x => x.Units = units); }
+        public static int LB_SetMeasurementPowerUnits(int addr, PWR_UNITS units) { return Setup(addr, Defined(units), x => x.Units = units); }
         public static int LB_GetMeasurementPowerUnits(int addr, ref PWR_UNITS units) { Sensor s = ByAddr(addr); if (s == null) return 0; units = s.Units; return 1; }
         public static int LB_SetAverages(int addr, int avgs) { return Setup(addr, avgs >= 1, x => x.Averages = avgs); }
         public static int LB_GetAverages(int addr, ref int avgs) { Sensor s = ByAddr(addr); if (s == null) return 0; avgs = s.Averages; return 1; }
-        public static int LB_SetLimitEnabled(int currAddr, LIMIT_STYLE ls) { return Setup(currAddr, true, x => x.LimitStyle = ls); }
+        public static int LB_SetLimitEnabled(int currAddr, LIMIT_STYLE ls) { return Setup(currAddr, Defined(ls), x => x.LimitStyle = ls); }
         public static int LB_GetLimitEnabled(int currAddr, ref LIMIT_STYLE ls) { Sensor s = ByAddr(currAddr); if (s == null) return 0; ls = s.LimitStyle; return 1; }
         public static int LB_SetSingleSidedLimit(int addr, double singleSidedLimit, PWR_UNITS uts, SS_RULE rule)
         {
             Sensor s = ByAddr(addr);
-            if (s == null) return 0;
+            if (s == null || !Defined(uts) || !Defined(rule)) return 0;
             s.SSLimit = singleSidedLimit; s.SSUnits = uts; s.SSRule = rule;
             return 1;
         }
@@ -266,7 +266,7 @@ namespace BelriLia
         public static int LB_SetDoubleSidedLimit(int addr, double LL, double UL, PWR_UNITS uts, DS_RULE rule)
         {
             Sensor s = ByAddr(addr);
-            if (s == null || LL > UL) return 0;
+            if (s == null || LL > UL || !Defined(uts) || !Defined(rule)) return 0;
             s.DSLower = LL; s.DSUpper = UL; s.DSUnits = uts; s.DSRule = rule;
             return 1;
         }
@@ -277,13 +277,13 @@ namespace BelriLia
             LL = s.DSLower; UL = s.DSUpper; uts = s.DSUnits; rule = s.DSRule;
             return 1;
         }
-        public static int LB_SetAntiAliasingEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.AntiAliasing = st); }
+        public static int LB_SetAntiAliasingEnabled(int addr, FEATURE_STATE st) { return Setup(addr, Defined(st), x => x.AntiAliasing = st); }
         public static int LB_GetAntiAliasingEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.AntiAliasing; return 1; }
-        public static int LB_SetAutoPulseEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.AutoPulse = st); }
+        public static int LB_SetAutoPulseEnabled(int addr, FEATURE_STATE st) { return Setup(addr, Defined(st), x => x.AutoPulse = st); }
         public static int LB_GetAutoPulseEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.AutoPulse; return 1; }
         public static int LB_SetPulseCriteria(int addr, double pulseCrit) { return Setup(addr, true, x => x.PulseCriteria = pulseCrit); }
         public static int LB_GetPulseCriteria(int addr, ref double orgPulseCrit) { Sensor s = ByAddr(addr); if (s == null) return 0; orgPulseCrit = s.PulseCriteria; return 1; }
-        public static int LB_SetDutyCycleEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.DutyCycleOn = st); }
+        public static int LB_SetDutyCycleEnabled(int addr, FEATURE_STATE st) { return Setup(addr, Defined(st), x => x.DutyCycleOn = st); }
         public static int LB_GetDutyCycleEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.DutyCycleOn; return 1; }
         public static int LB_SetDutyCyclePerCent(int addr, double dutyCyclePerCent)
         {
@@ -293,16 +293,16 @@ namespace BelriLia
             return 1;
         }
         public static int LB_GetDutyCyclePerCent(int addr, ref double dutyCyclePerCent) { Sensor s = ByAddr(addr); if (s == null) return 0; dutyCyclePerCent = s.DutyCyclePerCent; return 1; }
-        public static int LB_SetOffsetEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.OffsetOn = st); }
+        public static int LB_SetOffsetEnabled(int addr, FEATURE_STATE st) { return Setup(addr, Defined(st), x => x.OffsetOn = st); }
         public static int LB_GetOffsetEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.OffsetOn; return 1; }
         public static int LB_SetOffset(int addr, double offset) { return Setup(addr, true, x => x.Offset = offset); }
         public static int LB_GetOffset(int addr, ref double offset) { Sensor s = ByAddr(addr); if (s == null) return 0; offset = s.Offset; return 1; }
-        public static int LB_SetCWReference(int addr, double cwRef, PWR_UNITS uts) { Sensor s = ByAddr(addr); if (s == null) return 0; s.CWRef = cwRef; s.CWRefUnits = uts; return 1; }
+        public static int LB_SetCWReference(int addr, double cwRef, PWR_UNITS uts) { Sensor s = ByAddr(addr); if (s == null || !Defined(uts)) return 0; s.CWRef = cwRef; s.CWRefUnits = uts; return 1; }
         public static int LB_GetCWReference(int addr, ref double cwRef, ref PWR_UNITS uts) { Sensor s = ByAddr(addr); if (s == null) return 0; cwRef = s.CWRef; uts = s.CWRefUnits; return 1; }
         public static int LB_SetPulseReference(int addr, double pulseRef, double peakRef, double averageRef, double dutyCycleRef, PWR_UNITS pwrUnits)
         {
             Sensor s = ByAddr(addr);
-            if (s == null) return -1;
+            if (s == null || !Defined(pwrUnits)) return -1;
             s.PulseRef = pulseRef; s.PeakRef = peakRef; s.AvgRef = averageRef; s.DCRef = dutyCycleRef; s.PulseRefUnits = pwrUnits;
             return 1;
         }
@@ -332,22 +332,22 @@ namespace BelriLia
             numPts = n;
             return 1;
         }
-        public static int LB_SetResponseEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.ResponseOn = st); }
+        public static int LB_SetResponseEnabled(int addr, FEATURE_STATE st) { return Setup(addr, Defined(st), x => x.ResponseOn = st); }
         public static int LB_GetResponseEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.ResponseOn; return 1; }
-        public static int LB_SetTTLTriggerInEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.TrigInOn = st); }
+        public static int LB_SetTTLTriggerInEnabled(int addr, FEATURE_STATE st) { return Setup(addr, Defined(st), x => x.TrigInOn = st); }
         public static int LB_GetTTLTriggerInEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.TrigInOn; return 1; }
-        public static int LB_SetTTLTriggerInInverted(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.TrigInInverted = st); }
+        public static int LB_SetTTLTriggerInInverted(int addr, FEATURE_STATE st) { return Setup(addr, Defined(st), x => x.TrigInInverted = st); }
         public static int LB_GetTTLTriggerInInverted(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.TrigInInverted; return 1; }
         public static int LB_SetTTLTriggerInTimeOut(int addr, int tmOut) { return Setup(addr, tmOut >= 0, x => x.TrigInTimeOut = tmOut); }
         public static int LB_GetTTLTriggerInTimeOut(int addr, ref int tmOut) { Sensor s = ByAddr(addr); if (s == null) return 0; tmOut = s.TrigInTimeOut; return 1; }
-        public static int LB_SetTTLTriggerOutEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.TrigOutOn = st); }
+        public static int LB_SetTTLTriggerOutEnabled(int addr, FEATURE_STATE st) { return Setup(addr, Defined(st), x => x.TrigOutOn = st); }
         public static int LB_GetTTLTriggerOutEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.TrigOutOn; return 1; }
-        public static int LB_SetTTLTriggerOutInverted(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.TrigOutInverted = st); }
+        public static int LB_SetTTLTriggerOutInverted(int addr, FEATURE_STATE st) { return Setup(addr, Defined(st), x => x.TrigOutInverted = st); }
         public static int LB_GetTTLTriggerOutInverted(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.TrigOutInverted; return 1; }
         public static int LB_SetRecorderOutSetup(int addr, double ro0V, double ro1V, PWR_UNITS units)
         {
             Sensor s = ByAddr(addr);
-            if (s == null || ro0V >= ro1V) return 0;
+            if (s == null || ro0V >= ro1V || !Defined(units)) return 0;
             s.RecOut0V = ro0V; s.RecOut1V = ro1V; s.RecOutUnits = units;
             return 1;
         }
@@ -358,7 +358,7 @@ namespace BelriLia
             ro0V = s.RecOut0V; ro1V = s.RecOut1V; uts = s.RecOutUnits;
             return 1;
         }
-        public static int LB_SetRecorderOutEnabled(int addr, FEATURE_STATE st) { return Setup(addr, true, x => x.RecOutOn = st); }
+        public static int LB_SetRecorderOutEnabled(int addr, FEATURE_STATE st) { return Setup(addr, Defined(st), x => x.RecOutOn = st); }
         public static int LB_GetRecorderOutEnabled(int addr, ref FEATURE_STATE st) { Sensor s = ByAddr(addr); if (s == null) return 0; st = s.RecOutOn; return 1; }
 
         // ---- Measurements ----

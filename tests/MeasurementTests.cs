@@ -31,6 +31,24 @@ namespace BelriLia.Tests
         }
 
         [Fact]
+        public void PowerUnitsWithNothingChosenFailAndKeepTheUnits()
+        {
+            using (var h = new FormHarness())
+            {
+                h.Pick(2);
+                h.Set("cboLB_SetMeasurementPowerUnits", 4);
+                h.Click("btnLB_SetMeasurementPowerUnits");
+                h.Set("cboLB_SetMeasurementPowerUnits", -1);
+                h.Click("btnLB_SetMeasurementPowerUnits");
+                Assert.Equal("Failed", h.Text("lblLB_SetMeasurementPowerUnits"));
+                h.Click("btnLB_MeasureCW");
+                Assert.EndsWith(" W", h.Text("lblLB_MeasureCW"));
+                h.Set("cboLB_SetMeasurementPowerUnits", 0);
+                h.Click("btnLB_SetMeasurementPowerUnits");
+            }
+        }
+
+        [Fact]
         public void AveragesSetAndGet()
         {
             using (var h = new FormHarness())
