@@ -217,11 +217,9 @@ if (rslt > 0)
 {
     double pkExCrit = (double)udPP_GetPeaks_Idx_PkCrit_Mkrs.Value;
     double measThresh = (double)udPP_GetPeaks_Idx_MeasThresh_Mkrs.Value;
-    rslt = LB_API2_Declarations.LB_SetPulseCriteria(addr, pkExCrit);
-    if (rslt < 0)
-        lblPP_CurrTrace2AnalysisTrace_Mrks.Text = MSG_FAILED;
+    int critRslt = LB_API2_Declarations.LB_SetPulseCriteria(addr, pkExCrit);
     rslt = LB_API2_Declarations.PP_SetMeasurementThreshold(addr, measThresh);
-    if (rslt < 0)
+    if (rslt < 0 || critRslt < 0)
         lblPP_CurrTrace2AnalysisTrace_Mrks.Text = MSG_FAILED;
     else
         lblPP_CurrTrace2AnalysisTrace_Mrks.Text = MSG_SUCCESS;
@@ -241,13 +239,9 @@ else
 			{
 				double pkExCrit = (double)udPP_GetPeaks_Idx_PkCrit_Mkrs.Value;
 				double measThresh = (double)udPP_GetPeaks_Idx_MeasThresh_Mkrs.Value;
-				// A failure here sets the failed text, but the threshold call still runs and its
-				// result overwrites the label, so a success there hides a failed pulse criteria.
-				rslt = LB_API2_Declarations.LB_SetPulseCriteria(addr, pkExCrit);
-				if (rslt < 0)
-					this.lblPP_CurrTrace2AnalysisTrace_Mrks.Text = MSG_FAILED;
+				int critRslt = LB_API2_Declarations.LB_SetPulseCriteria(addr, pkExCrit);
 				rslt = LB_API2_Declarations.PP_SetMeasurementThreshold(addr, measThresh);
-				if (rslt < 0)
+				if (rslt < 0 || critRslt < 0)
 					this.lblPP_CurrTrace2AnalysisTrace_Mrks.Text = MSG_FAILED;
 				else
 					this.lblPP_CurrTrace2AnalysisTrace_Mrks.Text = MSG_SUCCESS;

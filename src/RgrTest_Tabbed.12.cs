@@ -13,7 +13,9 @@ int addr = currAddr;
 int mkrIdx = currMarkerIdx;
 int valid = 0;
 int rslt = LB_API2_Declarations.PP_MarkerPosIsValid(addr, mkrIdx, ref valid);
-if (valid == 0)
+if (rslt <= 0)
+    lblPP_MarkerPosIsValid.Text = MSG_FAILED;
+else if (valid == 0)
     lblPP_MarkerPosIsValid.Text = ""Pos = Invalid"";
 else
     lblPP_MarkerPosIsValid.Text = ""Pos = Valid"";
@@ -26,10 +28,10 @@ else
             int addr = currAddr;
             int mkrIdx = currMarkerIdx;
             int valid = 0;
-            // The return value is not checked here, so a failed call leaves valid at 0 and the
-            // label reads "Invalid".
             int rslt = LB_API2_Declarations.PP_MarkerPosIsValid(addr, mkrIdx, ref valid);
-            if (valid == 0)
+            if (rslt <= 0)
+                lblPP_MarkerPosIsValid.Text = MSG_FAILED;
+            else if (valid == 0)
                 lblPP_MarkerPosIsValid.Text = "Pos = Invalid";
             else
                 lblPP_MarkerPosIsValid.Text = "Pos = Valid";
@@ -85,15 +87,17 @@ btnDraw_Click(object sender, EventArgs e)
 ";
             if (chkAddCode.Checked && frm != null)
                 frm.AppendText(code);
-            // If no trace has been captured, trAry access throws and lands in the catch below; an
-            // exception thrown after the pens are created skips the Dispose calls at the end.
+            // If no trace has been captured, trAry access throws and lands in the catch below; the
+            // graphics and pens are disposed in finally either way.
+            Graphics gr = null;
+            Pen pn = null, pn_gray = null;
             try
             {
                 // Drawing goes straight onto the control surface rather than through Paint, so the
                 // plot lasts only until the picture box is next repainted.
-                Graphics gr = pbTrace.CreateGraphics();
-                Pen pn = new Pen(Color.Black);
-                Pen pn_gray = new Pen(Color.Gray);
+                gr = pbTrace.CreateGraphics();
+                pn = new Pen(Color.Black);
+                pn_gray = new Pen(Color.Gray);
                 gr.Clear(pbTrace.BackColor);
                 // The shift is applied before the scale, so it is measured in dBm, not in pixels;
                 // swapping the two calls or the MatrixOrder would move the 20 dBm line off the
@@ -141,13 +145,16 @@ btnDraw_Click(object sender, EventArgs e)
                     // full picture box height.
                     gr.DrawLine(pn_gray, incr * i, 20, incr * i, -80);
                 }
-                pn.Dispose();
-                pn_gray.Dispose();
-                gr.Dispose();
             }
             catch (Exception)
             {
                 MessageBox.Show("Error occurred while drawing trace...did you take a trace?");
+            }
+            finally
+            {
+                if (pn != null) pn.Dispose();
+                if (pn_gray != null) pn_gray.Dispose();
+                if (gr != null) gr.Dispose();
             }
         }
         private void button2_Click(object sender, EventArgs e)
@@ -335,11 +342,9 @@ if (rslt > 0)
 {
     double pkExCrit = (double)udPP_GetPeaks_Idx_PkCrit_Gates.Value;
     double measThresh = (double)udPP_GetPeaks_Idx_MeasThresh_Gates.Value;
-    rslt = LB_API2_Declarations.LB_SetPulseCriteria(addr, pkExCrit);
-    if (rslt < 0)
-        lblPP_CurrTrace2AnalysisTrace_Gates.Text = MSG_FAILED;
+    int critRslt = LB_API2_Declarations.LB_SetPulseCriteria(addr, pkExCrit);
     rslt = LB_API2_Declarations.PP_SetMeasurementThreshold(addr, measThresh);
-    if (rslt < 0)
+    if (rslt < 0 || critRslt < 0)
         lblPP_CurrTrace2AnalysisTrace_Gates.Text = MSG_FAILED;
     else
         lblPP_CurrTrace2AnalysisTrace_Gates.Text = MSG_SUCCESS;
@@ -358,13 +363,9 @@ else
             {
                 double pkExCrit = (double)udPP_GetPeaks_Idx_PkCrit_Gates.Value;
                 double measThresh = (double)udPP_GetPeaks_Idx_MeasThresh_Gates.Value;
-                // If this call fails the label is set to failed, but the threshold call still runs
-                // and its result overwrites the label, so only the last failure shows.
-                rslt = LB_API2_Declarations.LB_SetPulseCriteria(addr, pkExCrit);
-                if (rslt < 0)
-                    lblPP_CurrTrace2AnalysisTrace_Gates.Text = MSG_FAILED;
+                int critRslt = LB_API2_Declarations.LB_SetPulseCriteria(addr, pkExCrit);
                 rslt = LB_API2_Declarations.PP_SetMeasurementThreshold(addr, measThresh);
-                if (rslt < 0)
+                if (rslt < 0 || critRslt < 0)
                     lblPP_CurrTrace2AnalysisTrace_Gates.Text = MSG_FAILED;
                 else
                     lblPP_CurrTrace2AnalysisTrace_Gates.Text = MSG_SUCCESS;

@@ -236,7 +236,7 @@ double gateTm = (double)udGateStartTime.Value;
 int rslt = LB_API2_Declarations.PP_GetGateStartTime(addr, gateIdx, ref gateTm);
 if (rslt <= 0)
 {
-    lblGateStartTime.Text = MSG_FAILED;
+    lblStartEndTime.Text = MSG_FAILED;
     return;
 }
 else
@@ -259,7 +259,7 @@ else
         lblStartEndTime.Text = MSG_FAILED;
         return;
     }
-    if ((gateStpTm == chkGateStpTm) && (gateSttTm == gateSttTm))
+    if ((gateStpTm == chkGateStpTm) && (gateSttTm == chkGateSttTm))
     {
         lblStartEndTime.Text = MSG_SUCCESS + string.Format("": {0:F3} {1:F3} "", chkGateSttTm, chkGateStpTm);
     }
@@ -561,6 +561,8 @@ strRslt = LoSenseDBM.ToString(""##0.000"") + ""   "" + LSdBDev.ToString(""##0.00
           HiSenseDBM.ToString(""##0.000"") + ""   "" + HSdBDev.ToString(""##0.000"") + ""   "" +
           HiAvgTemp.ToString(""####0"") + ""   "" + HSTempDev.ToString(""####0"") + ""   "" +
           HiAvgCnt.ToString(""####0"") + ""   "" + HiStdDev.ToString(""####0"");
+if (rslt <= 0)
+    strRslt = MSG_ERROR_START + rslt.ToString();
 
 
 if (chkLog2File.Checked)
@@ -575,7 +577,7 @@ if (chkLog2File.Checked)
             overWriteComplete = true;
         }
         else sw = new StreamWriter(pathFile, rbAppend.Checked);
-        sw.WriteLine(DateTime.Now.Date.ToString(""yyyy/dd/MM"") + ""\t"" + DateTime.Now.TimeOfDay.ToString() + ""	"" + strRslt);
+        sw.WriteLine(DateTime.Now.Date.ToString(""yyyy/MM/dd"") + ""\t"" + DateTime.Now.TimeOfDay.ToString() + ""	"" + strRslt);
         sw.Flush();
         sw.Close();
         sw.Dispose();
@@ -611,9 +613,8 @@ inMeasurement = false;
 				return;
 			}
 			inMeasurement = true;
-			// The driver's return code is stored but not checked, so the line is logged even when
-			// the call fails. LoSenseDBM and HiSenseDBM keep their 100.0 starting values if the
-			// driver does not write them.
+			// A failed call logs the error in place of the values, which keep their starting
+			// values if the driver does not write them.
 			rslt = LB_API2_Declarations.LB_DiagCW(addr,
 						  averages,
 						  ref LoAvgTemp,
@@ -638,6 +639,8 @@ inMeasurement = false;
 					  HiSenseDBM.ToString("##0.000") + "   " + HSdBDev.ToString("##0.000") + "   " +
 					  HiAvgTemp.ToString("####0") + "   " + HSTempDev.ToString("####0") + "   " +
 					  HiAvgCnt.ToString("####0") + "   " + HiStdDev.ToString("####0");
+			if (rslt <= 0)
+				strRslt = MSG_ERROR_START + rslt.ToString();
 
 
 			if (chkLog2File.Checked)
@@ -657,9 +660,9 @@ inMeasurement = false;
 						overWriteComplete = true;
 					}
 					else sw = new StreamWriter(pathFile, rbAppend.Checked);
-					// The date is written as year/day/month ("yyyy/dd/MM"), not year/month/day.
+					// The date is written as year/month/day ("yyyy/MM/dd").
 					// The two fields after it are separated by tabs.
-					sw.WriteLine(DateTime.Now.Date.ToString("yyyy/dd/MM") + "\t" + DateTime.Now.TimeOfDay.ToString() + "	" + strRslt);
+					sw.WriteLine(DateTime.Now.Date.ToString("yyyy/MM/dd") + "\t" + DateTime.Now.TimeOfDay.ToString() + "	" + strRslt);
 					sw.Flush();
 					sw.Close();
 					sw.Dispose();

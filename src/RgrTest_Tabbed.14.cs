@@ -146,6 +146,11 @@ namespace BelriLia
             "StringBuilder s = new StringBuilder(\"\");\r\n" +
             "\r\n" +
             "rslt = LB_API2_Declarations.LB_DiagGetRawBuff(addr, LSTmp, LSPwr, HSTmp, HSPwr);\r\n" +
+            "if (rslt <= 0)\r\n" +
+            "{\r\n" +
+            "    listBox1.Items.Add(MSG_FAILED);\r\n" +
+            "    return;\r\n" +
+            "}\r\n" +
             "s.Append(LSTmp[0].ToString(\"#####0\") + \"\\n\");\r\n" +
             "s.Append(LSTmp[1].ToString(\"#####0\") + \"\\n\");\r\n" +
             "for (long i = 0; i < 126; i++)\r\n" +
@@ -184,9 +189,13 @@ namespace BelriLia
             HSPwr = new double[126];
             s = new StringBuilder("");
 
-            // The buffers are read and listed whether or not rslt reports success, so a failed
-            // call lists the zeros the arrays were created with.
+            // A failed call lists MSG_FAILED and leaves the clipboard as it was.
             rslt = LB_API2_Declarations.LB_DiagGetRawBuff(addr, LSTmp, LSPwr, HSTmp, HSPwr);
+            if (rslt <= 0)
+            {
+                listBox1.Items.Add(MSG_FAILED);
+                return;
+            }
             // Clipboard order is low-side temperatures, low-side powers, high-side temperatures,
             // high-side powers, one value per line; the list box gets only the 252 power values.
             s.Append(LSTmp[0].ToString("#####0") + "\n");

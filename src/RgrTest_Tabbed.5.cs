@@ -101,11 +101,13 @@ namespace BelriLia
                 "    }" + Constants.vbCrLf +
                 "    else" + Constants.vbCrLf +
                 "    {" + Constants.vbCrLf +
+                "        sensDesc = new LB_API2_Declarations.SDByte[0];" + Constants.vbCrLf +
                 "        lstLB_SensorList.Items.Add(string.Concat(MSG_ERROR_START, rslt.ToString()));" + Constants.vbCrLf +
                 "    }" + Constants.vbCrLf +
                 "}" + Constants.vbCrLf +
                 "else" + Constants.vbCrLf +
                 "{" + Constants.vbCrLf +
+                "    sensDesc = new LB_API2_Declarations.SDByte[0];" + Constants.vbCrLf +
                 "    lstLB_SensorList.Items.Add(MSG_NO_SENSOR_CONNECTED);" + Constants.vbCrLf +
                 "}" + Constants.vbCrLf;
             // Appended before the list is rebuilt, so the sample appears whether or not any
@@ -116,9 +118,9 @@ namespace BelriLia
             // present at that moment.
             int cnt = LB_API2_Declarations.LB_SensorCnt();
             lstLB_SensorList.Items.Clear();
-            // With no sensors the array is left as it was and a single message row is added; the
-            // row count then differs from the array length, which is what stops the selection
-            // handler from using stale entries.
+            // With no sensors, or when the list call fails, the array is emptied and a single
+            // message row is added; the row count then differs from the array length, which is
+            // what stops the selection handler from using stale entries.
             if (cnt > 0)
             {
                 // declare and array of sensor descriptions
@@ -143,11 +145,13 @@ namespace BelriLia
                 {
                     // Any result below 1 is treated as an error code and shown after the error
                     // prefix as the only row.
+                    sensDesc = new LB_API2_Declarations.SDByte[0];
                     lstLB_SensorList.Items.Add(MSG_ERROR_START + rslt.ToString());
                 }
             }
             else
             {
+                sensDesc = new LB_API2_Declarations.SDByte[0];
                 lstLB_SensorList.Items.Add(MSG_NO_SENSOR_CONNECTED);
             }
         }
@@ -633,6 +637,8 @@ namespace BelriLia
                 "            lblLB_MeasureCW.Text = lblLB_MeasureCW.Text + \" - \" + pf.ToString();" + Constants.vbCrLf +
                 "        }" + Constants.vbCrLf +
                 "    }" + Constants.vbCrLf +
+                "    else" + Constants.vbCrLf +
+                "        lblLB_MeasureCW.Text = MSG_FAILED;" + Constants.vbCrLf +
                 "}" + Constants.vbCrLf;
             if ((chkAddCode.Checked) && (frm != null)) frm.AppendText(code);
 
@@ -652,8 +658,6 @@ namespace BelriLia
             {
                 rslt = LB_API2_Declarations.LB_MeasureCW(addr, ref cw);
             }
-            // On a result of 0 or below the label is left as it was, unlike MeasPulse, which shows
-            // the failure text.
             if (rslt > 0)            // if rslt is positive everything is ok
             {
                 switch (CURR_UNITS)
@@ -691,6 +695,8 @@ namespace BelriLia
                     lblLB_MeasureCW.Text = lblLB_MeasureCW.Text + " - " + pf.ToString();
                 }
             }
+            else
+                lblLB_MeasureCW.Text = MSG_FAILED;
         }
 
         /// <summary>

@@ -836,6 +836,7 @@ else
         {
             if (chkAddCode.Checked && frm != null)
                 frm.AppendText(@"
+int addr = currAddr;
 LB_API2_Declarations.FEATURE_STATE st = (LB_API2_Declarations.FEATURE_STATE)cboSetDutyCycleEnabled.SelectedIndex;
 int rtn = LB_API2_Declarations.LB_SetDutyCycleEnabled(addr, st);
 if (rtn > 0)

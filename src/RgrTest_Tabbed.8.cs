@@ -13,13 +13,13 @@ namespace BelriLia
             // hand.
             const string method =
                 @"
-int addr = curraddr;
-double dutycyclepercent = (double)udsetdutycyclepercent.value;
-int rtn = lb_api2_declarations.lb_setdutycyclepercent(addr, dutycyclepercent);
+int addr = currAddr;
+double dutyCyclePerCent = (double)udSetDutyCyclePerCent.Value;
+int rtn = LB_API2_Declarations.LB_SetDutyCyclePerCent(addr, dutyCyclePerCent);
 if (rtn > 0)
-    lblsetdutycyclepercent.text = msg_success;
+    lblSetDutyCyclePerCent.Text = MSG_SUCCESS;
 else
-    lblsetdutycyclepercent.text = msg_failed;
+    lblSetDutyCyclePerCent.Text = MSG_FAILED;
 ";
             // The sample code is written only when the checkbox is ticked and a code window
             // exists. It is written before the sensor call, so it appears even if the call fails.
@@ -260,6 +260,7 @@ frm.Peak = peakRef;
 frm.Avg = averageRef;
 frm.DCRef = dutyCycleRef;
 frm.ShowDialog();
+frm.Dispose();
 if (frm.DialogResult == DialogResult.Cancel)
 {
     lblLB_SetPulseReference.Text = ""Cancelled"";
@@ -321,6 +322,7 @@ else
             frm.Avg = averageRef;
             frm.DCRef = dutyCycleRef;
             frm.ShowDialog();
+            frm.Dispose();
 
             // Only Cancel stops here. Any other DialogResult, including one set by closing the
             // dialog another way, goes on to write the dialog's values to the sensor.
@@ -375,10 +377,16 @@ int addr = currAddr;
 LB_API2_Declarations.ResponsePoints[] rsp = new LB_API2_Declarations.ResponsePoints[LB_API2_Declarations.MAX_NUM_RESP_PTS];
 int numPts = LB_API2_Declarations.MAX_NUM_RESP_PTS;
 int rslt = LB_API2_Declarations.LB_GetResponse(addr, ref rsp[0], ref numPts);
+if (rslt <= 0)
+{
+    lblLB_SetResponse.Text = MSG_FAILED;
+    return;
+}
 // get the current response...
 RgrTst_SetGetResponse frm = new RgrTst_SetGetResponse();
 frm.Response = rsp;
 frm.ShowDialog();
+frm.Dispose();
 if (frm.DialogResult == DialogResult.OK)
 {
     rsp = frm.Response;
@@ -407,9 +415,13 @@ else
             int numPts = LB_API2_Declarations.MAX_NUM_RESP_PTS;
             // rsp[0] is passed by ref so the API can fill the whole array from its first element.
             // The array must therefore have at least numPts elements. On input numPts gives the
-            // capacity, MAX_NUM_RESP_PTS. The call's result is not checked before the dialog
-            // opens, so the dialog may start from an unfilled array.
+            // capacity, MAX_NUM_RESP_PTS. A failed read stops before the dialog opens.
             int rslt = LB_API2_Declarations.LB_GetResponse(addr, ref rsp[0], ref numPts);
+            if (rslt <= 0)
+            {
+                lblLB_SetResponse.Text = MSG_FAILED;
+                return;
+            }
 
             // get the current response...
             RgrTst_SetGetResponse frm = new RgrTst_SetGetResponse();
@@ -417,6 +429,7 @@ else
             // visible in rsp.
             frm.Response = rsp;
             frm.ShowDialog();
+            frm.Dispose();
             if (frm.DialogResult == DialogResult.OK)
             {
                 rsp = frm.Response;
