@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 
@@ -9,8 +8,7 @@ namespace BelriLia
     {
         #region INITIALIZATION FUNCTIONS
         // ***********************************************************************************************************
-        private void InitializeComponentPart3(
-            )
+        private void InitializeCriteriaLimitsTriggeringLayout()
         {
             udLB_SetOffset.Increment = new decimal(new int[] {5, 0, 0, 65536});
             this.udLB_SetOffset.Location = new System.Drawing.Point(532, 72);

@@ -945,12 +945,12 @@ namespace BelriLia
             this.lblLB_GetModelNumber_Idx.Size = new System.Drawing.Size(190, 20);
             this.lblLB_GetModelNumber_Idx.TabIndex = 122;
             this.lblLB_GetModelNumber_Idx.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
+            InitializeIndexAddressInitCWLayout();
+            InitializeCriteriaLimitsTriggeringLayout();
+            InitializePPSetupGetTraceLayout();
+            InitializePPMarkersGatesLayout();
+            InitializeDiagSensorPanelLayout();
+            InitializeFormLayout();
         }
 
         #endregion

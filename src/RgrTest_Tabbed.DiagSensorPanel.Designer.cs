@@ -2,7 +2,7 @@ namespace BelriLia
 {
     partial class RgrTest_Tabbed
     {
-        private void InitializeComponentPart6()
+        private void InitializeDiagSensorPanelLayout()
         {
             this.lblGateEndPosition.Location = new System.Drawing.Point(265, 150);
             this.lblGateEndPosition.Name = "lblGateEndPosition";

@@ -2,7 +2,7 @@ namespace BelriLia
 {
     partial class RgrTest_Tabbed
     {
-        private void InitializeComponentPart7()
+        private void InitializeFormLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RgrTest_Tabbed));
             this.button37.Size = new System.Drawing.Size(132, 23);

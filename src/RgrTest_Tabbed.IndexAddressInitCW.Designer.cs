@@ -1,9 +1,4 @@
-using System;
-using System.CodeDom.Compiler;
-using System.Diagnostics;
 using System.Drawing;
-using System.Resources;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace BelriLia
@@ -13,8 +8,7 @@ namespace BelriLia
         /// <summary>
         /// Decimal bit arrays here: {1,0,0,-2147483648} is -1, {5,0,0,65536} is 0.5.
         /// </summary>
-        [DebuggerNonUserCode()]
-        private void InitializeComponentPart2()
+        private void InitializeIndexAddressInitCWLayout()
         {
             btnLB_GetModelNumber_Idx.Location = new Point(358, 219);
             btnLB_GetModelNumber_Idx.Name = "btnLB_GetModelNumber_Idx";

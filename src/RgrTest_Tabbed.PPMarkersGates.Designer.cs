@@ -2,7 +2,7 @@ namespace BelriLia
 {
     public partial class RgrTest_Tabbed
     {
-        private void InitializeComponentPart5()
+        private void InitializePPMarkersGatesLayout()
         {
             lblGetMarkerDeltaAmp.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             lblGetMarkerDeltaAmp.Location = new System.Drawing.Point(585, 172);

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -10,10 +9,9 @@ namespace BelriLia
         /// <summary>
         /// Decimal int arrays encode values: high sign bit makes -60; flag 65536 makes 0.1.
         /// </summary>
-        void InitializeComponentPart4()
+        void InitializePPSetupGetTraceLayout()
         {
-            Control[] cntr = { lblPP_GetTriggerSoure, btnPP_SetTriggerSoure, cboPP_SetTriggerSoure, lblPP_SetTriggerSoure, btnPP_GetTraceLength, lblPP_GetTraceLength, btnGetSweepTime, lblGetSweepTime, btnPP_SetSweepTime, cboSetSweepTime, lblSetSweepTime, lblPPInitializeSensor_Addr, btnPPInitializeSensor_Addr};
-            tabPPSetup.Controls.AddRange(cntr);
+            tabPPSetup.Controls.AddRange(new Control[] { lblPP_GetTriggerSoure, btnPP_SetTriggerSoure, cboPP_SetTriggerSoure, lblPP_SetTriggerSoure, btnPP_GetTraceLength, lblPP_GetTraceLength, btnGetSweepTime, lblGetSweepTime, btnPP_SetSweepTime, cboSetSweepTime, lblSetSweepTime, lblPPInitializeSensor_Addr, btnPPInitializeSensor_Addr });
             tabPPSetup.Location = new System.Drawing.Point(4, 22);
             tabPPSetup.Name = "tabPPSetup";
             tabPPSetup.Size = new System.Drawing.Size(935, 444);
@@ -679,8 +677,7 @@ namespace BelriLia
 
 
             //tabGetTrace Tab
-            Control[] cntrtabgettrace = { lblPP_GetTraceDC, lblPP_GetTracePkPwr ,lblPP_GetTraceCrestFactor,lblPP_GetTracePulsePower,lblPP_GetTraceAvgPower,btnPP_GetTraceDC,btnPP_GetTracePkPwr,btnPP_GetTraceCrestFactor,btnPP_GetTracePulsePower,btnPP_GetTraceAvgPower,btnDraw,pbTrace,btnCopy,btnPP_GetTraceLength_Tr,lblPP_GetTraceLength_Tr, btnPP_GetAnalysisTraceLength, lblPP_GetAnalysisTraceLength, lblPP_CurrTrace2AnalysisTrace, btnPP_CurrTrace2AnalysisTrace, btnPP_GetTrace, lblPP_GetTrace, lstPP_GetTrace };
-            tabGetTrace.Controls.AddRange(cntrtabgettrace);
+            tabGetTrace.Controls.AddRange(new Control[] { lblPP_GetTraceDC, lblPP_GetTracePkPwr ,lblPP_GetTraceCrestFactor,lblPP_GetTracePulsePower,lblPP_GetTraceAvgPower,btnPP_GetTraceDC,btnPP_GetTracePkPwr,btnPP_GetTraceCrestFactor,btnPP_GetTracePulsePower,btnPP_GetTraceAvgPower,btnDraw,pbTrace,btnCopy,btnPP_GetTraceLength_Tr,lblPP_GetTraceLength_Tr, btnPP_GetAnalysisTraceLength, lblPP_GetAnalysisTraceLength, lblPP_CurrTrace2AnalysisTrace, btnPP_CurrTrace2AnalysisTrace, btnPP_GetTrace, lblPP_GetTrace, lstPP_GetTrace });
 
             // 
             // tabGetTrace
@@ -908,8 +905,7 @@ namespace BelriLia
 
 
             // tabPPMarkers
-            Control[] cntrtabppmarkers = { lblGetDeltaMarkerTime, btnGetDeltaMarkerTime, lblGetMarkerTime,button2, lblGetMarkerPosition, btnGetMarkerPosition, udPulseEdgesTime, lblPulseEdgesTime, btnPP_GetPulseEdgesTime, udPulseEdgesPos, lblPulseEdgesPos, btnPP_GetPulseEdgesPosition, lblPP_MarkerPosIsValid, btnPP_MarkerPosIsValid, lblGetMarkerAmp,btnGetMarkerAmp,lblGetMarkerDeltaAmp,btnGetMarkerDeltaAmp,udSetGetDeltaMarkerTime,lblSetGetDeltaMarkerTime,btnSetGetDeltaMarkerTime,udSetGetMarkerTime, lblSetGetMarkerTime, btnSetGetMarkerTime, udSetGetMarkerPosition, lblSetGetMarkerPosition, btnSetGetMarkerPosition, lblPP_MarkerNextPk, btnPP_MarkerNextPk, lblPP_MarkerToLowestPk, btnPP_MarkerToLowestPk, lblPP_MarkerPrevPk, btnPP_MarkerPrevPk, lblPP_MarkerToLastPk, btnPP_MarkerToLastPk, lblPP_MarkerToFirstPk, btnPP_MarkerToFirstPk, lblPP_MarkerPkHigher, btnPP_MarkerPkHigher, lblPP_MarkerPkLower, btnPP_MarkerPkLower, lblPP_SetMarkerMode, lblPP_MarkerToPk, btnPP_MarkerToPk, label36, lblPP_GetMarkerMode, btnPP_GetMarkerMode, cboPP_SetMarkerMode, udMkrIdx, btnPP_SetMarkerMode, lblPP_GetPeaks_Val_Count, lblPP_GetPeaks_Idx_Count, lstPP_GetPeaks_Idx, btnPP_GetPeaks_Idx, lstPP_GetPeaks_Val, btnPP_GetPeaksFromTr_Val, label30, label31, udPP_GetPeaks_Idx_MeasThresh_Mkrs, udPP_GetPeaks_Idx_PkCrit_Mkrs, lblPP_CurrTrace2AnalysisTrace_Mrks, btnPP_CurrTrace2AnalysisTrace_Mrks };
-            tabPPMarkers.Controls.AddRange(cntrtabppmarkers);
+            tabPPMarkers.Controls.AddRange(new Control[] { lblGetDeltaMarkerTime, btnGetDeltaMarkerTime, lblGetMarkerTime,button2, lblGetMarkerPosition, btnGetMarkerPosition, udPulseEdgesTime, lblPulseEdgesTime, btnPP_GetPulseEdgesTime, udPulseEdgesPos, lblPulseEdgesPos, btnPP_GetPulseEdgesPosition, lblPP_MarkerPosIsValid, btnPP_MarkerPosIsValid, lblGetMarkerAmp,btnGetMarkerAmp,lblGetMarkerDeltaAmp,btnGetMarkerDeltaAmp,udSetGetDeltaMarkerTime,lblSetGetDeltaMarkerTime,btnSetGetDeltaMarkerTime,udSetGetMarkerTime, lblSetGetMarkerTime, btnSetGetMarkerTime, udSetGetMarkerPosition, lblSetGetMarkerPosition, btnSetGetMarkerPosition, lblPP_MarkerNextPk, btnPP_MarkerNextPk, lblPP_MarkerToLowestPk, btnPP_MarkerToLowestPk, lblPP_MarkerPrevPk, btnPP_MarkerPrevPk, lblPP_MarkerToLastPk, btnPP_MarkerToLastPk, lblPP_MarkerToFirstPk, btnPP_MarkerToFirstPk, lblPP_MarkerPkHigher, btnPP_MarkerPkHigher, lblPP_MarkerPkLower, btnPP_MarkerPkLower, lblPP_SetMarkerMode, lblPP_MarkerToPk, btnPP_MarkerToPk, label36, lblPP_GetMarkerMode, btnPP_GetMarkerMode, cboPP_SetMarkerMode, udMkrIdx, btnPP_SetMarkerMode, lblPP_GetPeaks_Val_Count, lblPP_GetPeaks_Idx_Count, lstPP_GetPeaks_Idx, btnPP_GetPeaks_Idx, lstPP_GetPeaks_Val, btnPP_GetPeaksFromTr_Val, label30, label31, udPP_GetPeaks_Idx_MeasThresh_Mkrs, udPP_GetPeaks_Idx_PkCrit_Mkrs, lblPP_CurrTrace2AnalysisTrace_Mrks, btnPP_CurrTrace2AnalysisTrace_Mrks });
             // 
             // tabPPMarkers
             // 
