@@ -258,7 +258,7 @@ namespace BelriLia
             this.button1.TabIndex = 10;
             this.button1.Text = "Store Coeff";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // label76
             // 
@@ -473,7 +473,7 @@ namespace BelriLia
             this.btnCloseAll.TabIndex = 95;
             this.btnCloseAll.Text = "Close";
             this.btnCloseAll.UseVisualStyleBackColor = true;
-            this.btnCloseAll.Click += new System.EventHandler(this.button1_Click);
+            this.btnCloseAll.Click += new System.EventHandler(this.btnCloseAll_Click);
             // 
             // lstLB_SensorList
             // 

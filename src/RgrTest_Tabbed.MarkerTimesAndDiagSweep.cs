@@ -67,7 +67,7 @@ namespace BelriLia
 
         }
 
-        private void button2_Click_2(object sender, EventArgs e)
+        private void button2_Click(object sender, EventArgs e)
         {
             string strMsg = "\r\n" +
             "int addr = currAddr;\r\n" +
@@ -119,7 +119,7 @@ namespace BelriLia
             else lblGetMarkerTime.Text = MSG_FAILED;
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
             int addr = currAddr;
             int rslt = 0;

@@ -139,7 +139,7 @@ private void btnPP_GetTrace_Click(object sender, EventArgs e)
 			}
 		}
 
-		private void btnCopy_Click_1(object sender, System.EventArgs e)
+		private void btnCopy_Click(object sender, System.EventArgs e)
 		{
 			string code = @"
 try

@@ -784,7 +784,7 @@ namespace BelriLia
             btnPP_GetTraceAvgPower.TabIndex = 128;
             btnPP_GetTraceAvgPower.Text = "PP_GetTraceAvgPower";
             btnPP_GetTraceAvgPower.UseVisualStyleBackColor = true;
-            btnPP_GetTraceAvgPower.Click += new EventHandler(button2_Click);
+            btnPP_GetTraceAvgPower.Click += new EventHandler(btnPP_GetTraceAvgPower_Click);
             // 
             // btnDraw
             // 
@@ -814,7 +814,7 @@ namespace BelriLia
             btnCopy.TabIndex = 125;
             btnCopy.Text = "Copy";
             btnCopy.UseVisualStyleBackColor = true;
-            btnCopy.Click += new EventHandler(btnCopy_Click_1);
+            btnCopy.Click += new EventHandler(btnCopy_Click);
             // 
             // btnPP_GetTraceLength_Tr
             // 
@@ -958,7 +958,7 @@ namespace BelriLia
             button2.TabIndex = 179;
             button2.Text = "GetMarkerTime";
             button2.UseVisualStyleBackColor = true;
-            button2.Click += new EventHandler(button2_Click_2);
+            button2.Click += new EventHandler(button2_Click);
             // 
             // lblGetMarkerPosition
             // 

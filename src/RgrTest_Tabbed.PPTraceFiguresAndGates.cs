@@ -157,7 +157,7 @@ btnDraw_Click(object sender, EventArgs e)
                 if (gr != null) gr.Dispose();
             }
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void btnPP_GetTraceAvgPower_Click(object sender, EventArgs e)
         {
             string code = @"
 int addr = currAddr;

@@ -51,7 +51,7 @@ namespace BelriLia
         }
         #endregion
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnCloseAll_Click(object sender, EventArgs e)
         {
             this.Close();
         }
