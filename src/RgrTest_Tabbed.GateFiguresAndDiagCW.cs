@@ -280,7 +280,7 @@ else
                 return;
             }
             else
-                lblStartEndTime.Text = MSG_SUCCESS + string.Format(": {0:F3} usec", gateTm); ;
+                lblStartEndTime.Text = MSG_SUCCESS + string.Format(": {0:F3} usec", gateTm);
             double gateSttTm = (double)udStartEndTime_Start.Value;
             double gateStpTm = (double)udStartEndTime_End.Value;
             rslt = LB_API2_Declarations.PP_SetGateStartEndTime(addr, gateIdx, gateSttTm, gateStpTm);

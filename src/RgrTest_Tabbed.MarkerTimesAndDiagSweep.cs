@@ -27,8 +27,7 @@ namespace BelriLia
             "else lblGetMarkerPosition.Text = MSG_FAILED;\r\n";
 
             int rslt;
-            bool varBoolResult;
-            double amp = 0.0, time = 0.0;
+            double amp = 0.0;
             int addr = currAddr;
             int mkrIdx = currMarkerIdx;
             int trIdx = 0;
@@ -36,29 +35,18 @@ namespace BelriLia
 
             // The snippet is appended only when the code checkbox is ticked and a code window
             // exists; with frm null nothing is written and the measurement still runs.
-            varBoolResult = (this.chkAddCode.Checked == false || frm == null);
-            if (!varBoolResult)
-                frm.AppendText(strMsg); //this line is unique.  It moves the text to the top of the code window
+            if (this.chkAddCode.Checked && frm != null)
+                frm.AppendText(strMsg); // AppendText puts the text at the top of the code window
 
-
-            amp = 0.0;
-            // The locals are reset here so the executed path starts from the same values the
-            // code-window snippet shows; the shown snippet and the run must stay in step.
-            time = 0.0;
-            addr = currAddr;
-            mkrIdx = currMarkerIdx;
-            trIdx = 0;
 
             // The amplitude is read only after the position read returns a positive result; a zero
             // or negative result at either step shows MSG_FAILED.
             rslt = LB_API2_Declarations.PP_GetMarkerPosition(addr, mkrIdx, ref trIdx);
-            varBoolResult = (rslt > 0);
-            if (varBoolResult)
+            if (rslt > 0)
             {
                 rslt = LB_API2_Declarations.PP_GetMarkerAmp(addr, mkrIdx, ref amp);
 
-                varBoolResult = (rslt > 0);
-                if (varBoolResult)
+                if (rslt > 0)
                     lblGetMarkerPosition.Text = trIdx.ToString() + "  " + amp.ToString("##0.0##");
                 else lblGetMarkerPosition.Text = MSG_FAILED;
             }
@@ -87,27 +75,23 @@ namespace BelriLia
             "else lblGetMarkerTime.Text = MSG_FAILED;\r\n";
 
             int addr, mkrIdx, rslt;
-            bool varBoolResult;
             double mkrTime;
             double amp;
 
-            varBoolResult = (this.chkAddCode.Checked == false || frm == null);
-            if (!varBoolResult)
-                frm.AppendText( strMsg ); //this line is unique.  It moves the text to the top of the code window
+            if (this.chkAddCode.Checked && frm != null)
+                frm.AppendText( strMsg ); // AppendText puts the text at the top of the code window
 
             addr = currAddr;
             mkrIdx = currMarkerIdx;
             mkrTime = 0.0;
 
             rslt = LB_API2_Declarations.PP_GetMarkerPositionTime(addr, mkrIdx, ref mkrTime);
-            varBoolResult = (rslt > 0);
-            if (varBoolResult)
+            if (rslt > 0)
             {
                 amp = 0.0;
                 rslt = LB_API2_Declarations.PP_GetMarkerAmp(addr, mkrIdx, ref amp);
 
-                varBoolResult = (rslt > 0);
-                if (varBoolResult)
+                if (rslt > 0)
                 {
                     // The time uses a literal " usec" suffix in the format, e.g. 3.5 becomes "3.50
                     // usec:   " followed by the amplitude.
@@ -169,14 +153,12 @@ namespace BelriLia
             "Clipboard.SetText(s.ToString());\r\n";
 
             int addr,  rslt;
-            bool varBoolResult;
             double[] LSTmp, LSPwr, HSTmp, HSPwr;
             StringBuilder s;
             long i;
 
-            varBoolResult = (this.chkAddCode.Checked == false || frm == null);
-            if (!varBoolResult)
-                frm.AppendText(strMsg); //this line is unique.  It moves the text to the top of the code window
+            if (this.chkAddCode.Checked && frm != null)
+                frm.AppendText(strMsg); // AppendText puts the text at the top of the code window
 
             addr = currAddr;
             rslt = 0;
@@ -243,13 +225,11 @@ namespace BelriLia
             int mkrIdx;
             double mkrDeltaTime;
             int rslt;
-            bool varBoolResult;
             double deltaAmp;
 
 
-            varBoolResult = (this.chkAddCode.Checked == false || frm == null);
-            if (!varBoolResult)
-                frm.AppendText(strMsg); //this line is unique.  It moves the text to the top of the code window
+            if (this.chkAddCode.Checked && frm != null)
+                frm.AppendText(strMsg); // AppendText puts the text at the top of the code window
 
 
             addr = currAddr;
@@ -257,16 +237,14 @@ namespace BelriLia
             mkrDeltaTime = 0.0;
 
             rslt = LB_API2_Declarations.PP_GetMarkerDeltaTime(addr, mkrIdx, ref mkrDeltaTime);
-            varBoolResult = (rslt > 0);
-            if (varBoolResult)
+            if (rslt > 0)
             {
                 deltaAmp = 0.0;
                 // The delta amplitude is read only when the delta time read succeeds, mirroring
                 // the single-marker readout.
                 rslt = LB_API2_Declarations.PP_GetMarkerDeltaAmp(addr, mkrIdx, ref deltaAmp);
 
-                varBoolResult = (rslt > 0);
-                if (varBoolResult)
+                if (rslt > 0)
                 {
                     lblGetDeltaMarkerTime.Text = mkrDeltaTime.ToString("##0.00### usec") + ":   " + deltaAmp.ToString("##0.0##");
                 }
@@ -332,12 +310,10 @@ namespace BelriLia
             "}\r\n";
 
             int addr, trLen, trUsed, rslt;
-            bool varBoolResult;
             int i;
 
-            varBoolResult = (this.chkAddCode.Checked == false || frm == null);
-            if (!varBoolResult)
-                frm.AppendText(strMsg); //this line is unique.  It moves the text to the top of the code window
+            if (this.chkAddCode.Checked && frm != null)
+                frm.AppendText(strMsg); // AppendText puts the text at the top of the code window
 
             addr = currAddr;
 
@@ -351,15 +327,12 @@ namespace BelriLia
 
             // Each stage runs only if the one before returned at least 1: connected, then
             // initialized, then a positive trace length, then the trace itself.
-            varBoolResult = (LB_API2_Declarations.LB_IsSensorConnected_Addr(addr) >= 1);
-            if (varBoolResult)
+            if (LB_API2_Declarations.LB_IsSensorConnected_Addr(addr) >= 1)
             {
-                varBoolResult = (LB_API2_Declarations.LB_InitializeSensor_Addr(addr) >= 1);
-                if (varBoolResult)
+                if (LB_API2_Declarations.LB_InitializeSensor_Addr(addr) >= 1)
                 {
                     trLen = LB_API2_Declarations.PP_GetTraceLength(addr);
-                    varBoolResult = (trLen > 0);
-                    if (varBoolResult)
+                    if (trLen > 0)
                     {
                         trUsed = 0;
 
@@ -368,8 +341,7 @@ namespace BelriLia
                         // length.
                         trAry = new double[trLen];
                         rslt = LB_API2_Declarations.PP_GetTrace(addr, ref trAry[0], trLen, ref trUsed);
-                        varBoolResult = (rslt >= 1);
-                        if (varBoolResult)
+                        if (rslt >= 1)
                         {
                             lblPP_GetTrace.Text = string.Format(MSG_GET_TRACE_SUCCEEDED, addr, trLen, trUsed);
                             lstPP_GetTrace.Items.Clear();
@@ -503,7 +475,6 @@ namespace BelriLia
 
             int addr;
             int rslt;
-            bool varBoolResult;
             int currSwpTimeIndex;
             int swpTm;
             int swpDly;
@@ -512,16 +483,15 @@ namespace BelriLia
             double val;
             int trLen;
 
-            varBoolResult = (this.chkAddCode.Checked == false || frm == null);
-            if (!varBoolResult)
-                frm.AppendText(strMsg); //this line is unique.  It moves the text to the top of the code window
+            if (this.chkAddCode.Checked && frm != null)
+                frm.AppendText(strMsg); // AppendText puts the text at the top of the code window
 
             addr = currAddr;
             rslt = 0;
 
             // VBMath.Rnd returns a value in [0, 1), so this yields 0 through 9, e.g. 0.73 gives 7;
             // cboSetSweepTime must hold at least ten items.
-            currSwpTimeIndex = (int)((int)(9 - 0 + 1) * Microsoft.VisualBasic.VBMath.Rnd() + 0);
+            currSwpTimeIndex = (int)((9 - 0 + 1) * Microsoft.VisualBasic.VBMath.Rnd() + 0);
 
             // set the sweep time randomly            
             cboSetSweepTime.SelectedIndex = currSwpTimeIndex;
@@ -534,7 +504,7 @@ namespace BelriLia
                 lblSetSweepTime.Text = MSG_SUCCESS;
 
             // set the delay randomly
-            swpDly = (int)((int)(10000 - 1 + 1) * Microsoft.VisualBasic.VBMath.Rnd() + 1);
+            swpDly = (int)((10000 - 1 + 1) * Microsoft.VisualBasic.VBMath.Rnd() + 1);
             rslt = LB_API2_Declarations.PP_SetSweepDelay(addr, swpDly);
             if (rslt < 1)
                 lblPP_SetSweepDelay.Text = MSG_FAILED;
@@ -543,11 +513,11 @@ namespace BelriLia
                 lblPP_SetSweepDelay.Text = MSG_SUCCESS;
                 // The up-down control is updated only on success; a delay outside its
                 // Minimum..Maximum would throw.
-                udPP_SetSweepDelay_Delay.Value = (decimal)swpDly;
+                udPP_SetSweepDelay_Delay.Value = swpDly;
             }
 
             // turn the sweep mode off/on randomly
-            swpMode = (int)((int)(1 - 0 + 1) * Microsoft.VisualBasic.VBMath.Rnd());
+            swpMode = (int)((1 - 0 + 1) * Microsoft.VisualBasic.VBMath.Rnd());
             rslt = LB_API2_Declarations.PP_SetSweepDelayMode(addr, swpMode);
             if (rslt < 1)
                 lblSetSweepDelayMode.Text = MSG_FAILED;
@@ -560,15 +530,12 @@ namespace BelriLia
             // now take a sweep
             lblPP_GetTrace.Text = string.Format(MSG_SENSOR_TRYING_TO_INITALIZE, addr);
             lblPP_GetTrace.Refresh();
-            varBoolResult = (LB_API2_Declarations.LB_IsSensorConnected_Addr(addr) >= 1);
-            if (varBoolResult)
+            if (LB_API2_Declarations.LB_IsSensorConnected_Addr(addr) >= 1)
             {
-                varBoolResult = (LB_API2_Declarations.LB_InitializeSensor_Addr(addr) >= 1);
-                if (varBoolResult)
+                if (LB_API2_Declarations.LB_InitializeSensor_Addr(addr) >= 1)
                 {
                     trLen = LB_API2_Declarations.PP_GetTraceLength(addr);
-                    varBoolResult = (trLen > 0);
-                    if (varBoolResult)
+                    if (trLen > 0)
                     {
                         trUsed = 0;
                         val = 0;
@@ -580,8 +547,7 @@ namespace BelriLia
                         // This loop reads every element into val, which is never used afterward.
                         for (j = trAry.GetLowerBound(0); j <= trAry.GetUpperBound(0); j++)
                             val = trAry[j];
-                        varBoolResult = (rslt >= 1);
-                        if (varBoolResult)
+                        if (rslt >= 1)
                         {
                             diagSweepPassCntr++;
                             lblDiagSweepPass.Text = "Success: " + diagSweepPassCntr.ToString();
@@ -654,10 +620,8 @@ namespace BelriLia
            "tmrContSweep.Enabled = true;\r\n" +
            "cmdDiagSweep.Enabled = false;\r\n";
 
-            // Same check as the other handlers, written as a double negation: append only when the
-            // box is ticked and the code window exists.
-            if (!(!this.chkAddCode.Checked || frm == null))
-                frm.AppendText(strMsg); //this line is unique.  It moves the text to the top of the code window
+            if (this.chkAddCode.Checked && frm != null)
+                frm.AppendText(strMsg); // AppendText puts the text at the top of the code window
 
             // Both counters reset before the timer starts so the labels count from zero for this
             // run.
@@ -697,15 +661,13 @@ namespace BelriLia
 
             int addr;
             int rslt;
-            bool varBoolResult;
             int dly;
             int tm;
             int trgExt;
             double pk, avg, min;
 
-            varBoolResult = (this.chkAddCode.Checked == false || frm == null);
-            if (!varBoolResult)
-                frm.AppendText(strMsg); //this line is unique.  It moves the text to the top of the code window
+            if (this.chkAddCode.Checked && frm != null)
+                frm.AppendText(strMsg); // AppendText puts the text at the top of the code window
 
             addr = currAddr;
             dly = (int)udBurstDelay.Value;
@@ -720,8 +682,7 @@ namespace BelriLia
             // trgExt is 1 for an external trigger when the checkbox is ticked, otherwise 0.
             rslt = LB_API2_Declarations.LB_MeasureBurst_DBM(addr, dly, tm, trgExt, ref pk, ref avg, ref min);
 
-            varBoolResult = (rslt > 0);
-            if (varBoolResult)
+            if (rslt > 0)
             {
                 // The "###0.0####" format shows one to five decimals, e.g. -3.25 becomes "-3.25".
                 lblBurstPeak.Text = pk.ToString("###0.0####");
@@ -755,20 +716,17 @@ namespace BelriLia
 
             int addr;
             int rslt;
-            bool varBoolResult;
             int timeOut;
 
-            varBoolResult = (this.chkAddCode.Checked == false || frm == null);
-            if (!varBoolResult)
-                frm.AppendText(strMsg); //this line is unique.  It moves the text to the top of the code window
+            if (this.chkAddCode.Checked && frm != null)
+                frm.AppendText(strMsg); // AppendText puts the text at the top of the code window
 
             addr = currAddr;
             timeOut = 0;
 
             rslt = LB_API2_Declarations.PP_GetTimeOut(addr, ref timeOut);
             // Success here is rslt of at least 1, the same test as rslt > 0 in the other handlers.
-            varBoolResult = (rslt >= 1);
-            if (!varBoolResult)
+            if (rslt < 1)
                 lblPP_GetTimeOut.Text = MSG_FAILED;
             else
             {
@@ -788,12 +746,10 @@ namespace BelriLia
             "    lblPP_SetTimeOut.Text = timeOut.ToString();\r\n";
             int addr;
             int rslt;
-            bool varBoolResult;
             int timeOut;
 
-            varBoolResult = (this.chkAddCode.Checked == false || frm == null);
-            if (!varBoolResult)
-                frm.AppendText(strMsg); //this line is unique.  It moves the text to the top of the code window
+            if (this.chkAddCode.Checked && frm != null)
+                frm.AppendText(strMsg); // AppendText puts the text at the top of the code window
 
             addr = currAddr;
 
@@ -801,8 +757,7 @@ namespace BelriLia
             timeOut = (int)udPP_SetTimeOut.Value;
 
             rslt = LB_API2_Declarations.PP_SetTimeOut(addr, timeOut);
-            varBoolResult = (rslt >= 1);
-            if (!varBoolResult)
+            if (rslt < 1)
                 lblPP_SetTimeOut.Text = MSG_FAILED;
             else
                 lblPP_SetTimeOut.Text = timeOut.ToString();

@@ -363,7 +363,7 @@ namespace BelriLia
 
         /// <summary>
         /// This handler writes the marker position from the up-down control and then reads it back
-        /// to confirm it. The amp and time locals are not used here.
+        /// to confirm it.
         /// </summary>
         private void btnSetGetMarkerPosition_Click(object sender, EventArgs e) // PP_Get/SetMarkerPosition() button
         {
@@ -394,7 +394,6 @@ namespace BelriLia
 
             if (chkAddCode.Checked && frm != null) frm.AppendText(s);
 
-            double amp = 0.0, time = 0.0;
             int addr = currAddr;
             int mkrIdx = currMarkerIdx;
             // The cast truncates the decimal value of the up-down control toward zero, so 4.7
@@ -464,7 +463,7 @@ namespace BelriLia
 
             if (chkAddCode.Checked && frm != null) frm.AppendText(s);
 
-            double amp = 0.0, time = 0.0;
+            double amp = 0.0;
             int addr = currAddr;
             int mkrIdx = currMarkerIdx;
             // The decimal-to-double conversion can lose precision for values with many digits.
@@ -565,7 +564,7 @@ namespace BelriLia
 
             if (chkAddCode.Checked && frm != null) frm.AppendText(s);
 
-            double amp = 0.0, time = 0.0;
+            double amp = 0.0;
             int addr = currAddr;
             int mkrIdx = currMarkerIdx;
             LB_API2_Declarations.MARKER_MODE mode = LB_API2_Declarations.MARKER_MODE.MKR_OFF;

@@ -704,7 +704,7 @@ else
             // The selected index itself is the mode number. The getter treats 0 as OFF and
             // anything else as ON, so index 0 must stay the OFF item. With no selection, -1 is
             // sent.
-            int swpDlyMode = (int)cboSetSweepDelayMode.SelectedIndex;
+            int swpDlyMode = cboSetSweepDelayMode.SelectedIndex;
             int rslt = LB_API2_Declarations.PP_SetSweepDelayMode(addr, swpDlyMode);
             if (rslt < 1)
                 lblSetSweepDelayMode.Text = MSG_FAILED;

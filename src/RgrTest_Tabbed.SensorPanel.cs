@@ -326,7 +326,7 @@ namespace BelriLia
                                 MessageBox.Show("Error getting filter option");
                                 return;
                             }
-                            lstOptions.Items.Add("Flt Opt = " + ((LB_API2_Declarations.FEATURE_STATE)optVal).ToString());
+                            lstOptions.Items.Add("Flt Opt = " + optVal.ToString());
 
                             optVal = LB_API2_Declarations.FEATURE_STATE.ST_OFF;
                             rslt = LB_API2_Declarations.LB_GetTriggerOpt(currSN, ref optVal);
@@ -335,7 +335,7 @@ namespace BelriLia
                                 MessageBox.Show("Error getting trigger option");
                                 return;
                             }
-                            lstOptions.Items.Add("Trg Opt = " + ((LB_API2_Declarations.FEATURE_STATE)optVal).ToString());
+                            lstOptions.Items.Add("Trg Opt = " + optVal.ToString());
 
                             optVal = LB_API2_Declarations.FEATURE_STATE.ST_OFF;
                             rslt = LB_API2_Declarations.LB_GetRecorderOutOption(currSN, ref optVal);
@@ -344,7 +344,7 @@ namespace BelriLia
                                 MessageBox.Show("Error getting recorder out option");
                                 return;
                             }
-                            lstOptions.Items.Add("Rec Out Opt = " + ((LB_API2_Declarations.FEATURE_STATE)optVal).ToString());
+                            lstOptions.Items.Add("Rec Out Opt = " + optVal.ToString());
 
                             // The connector query has its own CONN_TYPES variable, so optVal is
                             // not reset here.
@@ -363,7 +363,7 @@ namespace BelriLia
                                 MessageBox.Show("Error getting cal and warranty option");
                                 return;
                             }
-                            lstOptions.Items.Add("Cal & Wty Opt = " + ((LB_API2_Declarations.FEATURE_STATE)optVal).ToString());
+                            lstOptions.Items.Add("Cal & Wty Opt = " + optVal.ToString());
 
                             optVal = LB_API2_Declarations.FEATURE_STATE.ST_OFF;
                             rslt = LB_API2_Declarations.LB_GetBestMatchOpt(currSN, ref optVal);
@@ -372,7 +372,7 @@ namespace BelriLia
                                 MessageBox.Show("Error getting best match option");
                                 return;
                             }
-                            lstOptions.Items.Add("Best Match Opt = " + ((LB_API2_Declarations.FEATURE_STATE)optVal).ToString());
+                            lstOptions.Items.Add("Best Match Opt = " + optVal.ToString());
 
                             // yr, mo and da are shared by both date queries; the second call
                             // overwrites them, so each date must be formatted right after its own
