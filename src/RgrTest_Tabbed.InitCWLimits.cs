@@ -1,5 +1,5 @@
-/// This includes the measurement functions, the command shell, more setters and getters, all exposed 
-/// in the Frequency/Measurement (Fm) to Single-/Double-Sided Limit tabs
+// Handlers of the "Init, CW & Pulse Mod" and "Limits" tabs, and the first setters and getters
+// of the "Meas Criteria & Offsets" tab.
 
 using System;
 using System.Windows.Forms;
